@@ -1,0 +1,79 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+using MonoTouch.Foundation;
+using MonoTouch.ObjCRuntime;
+
+namespace Infragistics
+{
+	/// <summary>
+	/// The registered name must match the native class that the class handle is looked up by.
+	/// </summary>
+	[Register ("IGRangeAreaSeries", true)]
+	public class IGRangeAreaSeries : IGHorizontalRangeCategorySeries {
+		private const string selInitWithKey_ = "initWithKey:";
+		readonly static IntPtr selInitWithKey_Handle = Selector.GetHandle ("initWithKey:");
+		readonly static IntPtr class_ptr = Class.GetHandle ("IGRangeAreaSeries");
+		/// <summary>Returns a <see cref="IntPtr" /> to the native object that implements this instance.</summary>
+		public override IntPtr ClassHandle { get { return class_ptr; } }
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		[Export ("init")]
+		public IGRangeAreaSeries () : base (NSObjectFlag.Empty)
+		{
+			// Direct sending only when this exact type lives in the binding assembly; a subclass
+			// defined elsewhere goes through super so its own overrides are not re-entered.
+			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				// Handle is reassigned because init may return a different native object than the
+				// one first allocated.
+				Handle = Messaging.IntPtr_objc_msgSend (this.Handle, Selector.Init);
+			} else {
+				Handle = Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.Init);
+			}
+		}
+		
+		[EditorBrowsableAttribute (EditorBrowsableState.Advanced)]
+		[Export ("initWithCoder:")]
+		public IGRangeAreaSeries (NSCoder coder) : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				Handle = Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.InitWithCoder, coder.Handle);
+			} else {
+				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.InitWithCoder, coder.Handle);
+			}
+		}
+		
+		/// <summary>
+		/// Only records the binding mode; no init message is sent on this path.
+		/// </summary>
+		[EditorBrowsableAttribute (EditorBrowsableState.Advanced)]
+		public IGRangeAreaSeries (NSObjectFlag t) : base (t)
+		{ IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly; }
+		
+		[EditorBrowsableAttribute (EditorBrowsableState.Advanced)]
+		public IGRangeAreaSeries (IntPtr handle) : base (handle)
+		{ IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly; }
+		
+		[Export ("initWithKey:")]
+		public IGRangeAreaSeries (string key): base (NSObjectFlag.Empty)
+		{
+			// Checked before the native string is created, so a null key leaves nothing to
+			// release.
+			if (key == null)
+				throw new ArgumentNullException ("key");
+			IntPtr nsp = NSString.CreateNative (key);
+			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				Handle = Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selInitWithKey_Handle, nsp);
+			} else {
+				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selInitWithKey_Handle, nsp);
+			}
+			// Released only after the init message returns, so the key string stays valid for the
+			// whole call.
+			NSString.ReleaseNative (nsp);
+		}
+		
+	}
+}
