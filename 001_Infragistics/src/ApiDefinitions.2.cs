@@ -7,6 +7,13 @@ using MonoTouch.UIKit;
 
 namespace Infragistics
 {
+	/// <summary>
+	/// The native protocol IGLabelDelegate as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGLabelDelegate : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
     /// <summary>
     /// A built in theme that you can apply to any IGGridView for the dark Gridview Theme
     /// </summary>

@@ -5,6 +5,13 @@ using MonoTouch.UIKit;
 using MonoTouch.Foundation;
 namespace Infragistics {
 	/// <summary>
+	/// The native protocol IGCalendarAppointmentDataSource as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGCalendarAppointmentDataSource : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
+	/// <summary>
 	/// This is the data source that supplies information to the <see cref="IGCalendarView"/> control.
 	/// </summary>
 	[Protocol]

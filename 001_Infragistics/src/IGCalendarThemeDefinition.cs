@@ -8,6 +8,13 @@ using MonoTouch.UIKit;
 
 namespace Infragistics {
 	/// <summary>
+	/// The native protocol IGCalendarThemeDefinition as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGCalendarThemeDefinition : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
+	/// <summary>
 	/// Lightweight wrapper used when a native object is known only to conform to the theme
 	/// protocol, with no managed subclass behind it.
 	/// </summary>

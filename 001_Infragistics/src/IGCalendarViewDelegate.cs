@@ -7,6 +7,13 @@ using System.Drawing;
 namespace Infragistics
 {
 	/// <summary>
+	/// The native protocol IGCalendarViewDelegate as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGCalendarViewDelegate : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
+	/// <summary>
 	/// Extension methods that let any IIGCalendarViewDelegate, including a bare native wrapper, be
 	/// messaged through its handle. The selector strings here must match the [Export] names on
 	/// IGCalendarViewDelegate exactly, or the native object will not recognise the message.

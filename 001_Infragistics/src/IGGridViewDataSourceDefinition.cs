@@ -10,6 +10,13 @@ using MonoTouch.ObjCRuntime;
 #pragma warning disable 169
 #pragma warning disable 109
 namespace Infragistics {
+	/// <summary>
+	/// The native protocol IGGridViewStringsDefinition as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGGridViewStringsDefinition : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
 #region  Table: `IGGridViewSortedColumn`, Selectors: `['sortDirection', 'setSortDirection:', 'fieldName', 'initWithField:forDirection:']`
 		[Register ("IGGridViewSortedColumn", true)]
 	public class IGGridViewSortedColumn : NSObject {

@@ -1,6 +1,13 @@
 using System;
 
 namespace Infragistics {
+	/// <summary>
+	/// The native protocol IGGridViewDataSourceHelperLoadMoreDelegate as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGGridViewDataSourceHelperLoadMoreDelegate : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
 	[MonoTouch.Foundation.RegisterAttribute ("IGGridViewValueColumnDefinition", true)]
 	public class IGGridViewValueColumnDefinition : Infragistics.IGGridViewColumnDefinition {
 		private const string selInitWithKey_ = "initWithKey:";

@@ -6,6 +6,13 @@ using MonoTouch.CoreGraphics;
 
 namespace Infragistics
 {
+	/// <summary>
+	/// The native protocol IGGridViewThemeDefinition as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGGridViewThemeDefinition : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
     [Register ("IGGridViewJapaneseStrings", true)]
     public class IGGridViewJapaneseStrings : IGGridViewStringsDefinition
     {

@@ -7,6 +7,20 @@ using MonoTouch.UIKit;
 
 namespace Infragistics
 {
+	/// <summary>
+	/// The native protocol IGSparklineViewDelegate as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGSparklineViewDelegate : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
+	/// <summary>
+	/// The native protocol IGSparklineViewDataSource as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGSparklineViewDataSource : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
 	[Register ("IGStackedSeriesDataSourceHelper", true)]
 	public unsafe class IGStackedSeriesDataSourceHelper : IGStackedSeriesDataSource
 	{

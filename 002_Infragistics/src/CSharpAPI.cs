@@ -8,6 +8,14 @@ namespace Infragistics {
 	using System.Drawing;
 
 	/// <summary>
+	/// The native protocol PrideTroViewDelegate as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IPrideTroViewDelegate : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
+
+	/// <summary>
     ///  The user implements this protocol to be informed of significant events in the chart control, such as
     /// checking the value that should be displayed in a tooltip, or a new tap on a series. Set the delegate
     /// of the PrideTroView to your object that implements this interface.

@@ -11,6 +11,13 @@ using MonoTouch.UIKit;
 namespace Infragistics
 {
 	/// <summary>
+	/// The native protocol IGBulletGraphThemeDefinition as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGBulletGraphThemeDefinition : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
+	/// <summary>
 	/// This is a managed proxy over a native bullet graph theme. It keeps the object alive with one
 	/// retain or adopted reference until disposed.
 	/// </summary>

@@ -7,6 +7,13 @@ using MonoTouch.UIKit;
 namespace Infragistics
 {
 	/// <summary>
+	/// The native protocol IGBulletGraphViewDelegate as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGBulletGraphViewDelegate : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
+	/// <summary>
 	/// Model class for the delegate protocol; an app subclasses it and overrides only the members
 	/// it wants to answer.
 	/// </summary>

@@ -6,6 +6,14 @@ namespace Infragistics
 	using MonoTouch.ObjCRuntime;
 
 	/// <summary>
+	/// The native protocol IGFunnelChartThemeDefinition as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGFunnelChartThemeDefinition : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
+
+	/// <summary>
 	/// Holds one native reference to a funnel-chart theme object that has no managed subclass, and
 	/// balances it with a release when disposed.
 	/// </summary>

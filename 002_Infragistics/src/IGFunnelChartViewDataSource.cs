@@ -6,6 +6,13 @@ using System;
 
 namespace Infragistics
 {
+	/// <summary>
+	/// The native protocol IGFunnelChartViewDataSource as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGFunnelChartViewDataSource : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
 	internal sealed class IGFunnelChartViewDataSourceWrapper : IIGFunnelChartViewDataSource {
 		public IntPtr Handle { get; set; }
 

@@ -10,6 +10,13 @@ using MonoTouch.UIKit;
 namespace Infragistics
 {
 	/// <summary>
+	/// The native protocol IGGaugeThemeDefinition as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGGaugeThemeDefinition : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
+	/// <summary>
 	/// This is a managed proxy for a native object that conforms to the gauge theme protocol. It
 	/// holds one reference to that object until disposed.
 	/// </summary>

@@ -8,6 +8,13 @@ using MonoTouch.UIKit;
 namespace Infragistics
 {
 	/// <summary>
+	/// The native protocol IGLinearGaugeThemeDefinition as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGLinearGaugeThemeDefinition : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
+	/// <summary>
 	/// This is a managed proxy over a native linear gauge theme. It holds one native reference
 	/// until disposed.
 	/// </summary>

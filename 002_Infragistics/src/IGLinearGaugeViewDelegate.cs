@@ -8,6 +8,13 @@ using MonoTouch.UIKit;
 
 namespace Infragistics
 {
+	/// <summary>
+	/// The native protocol IGLinearGaugeViewDelegate as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGLinearGaugeViewDelegate : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
 	public static class IGLinearGaugeViewDelegate_Extensions
 	{
 		#region ObjC exposed methods

@@ -11,6 +11,13 @@ using MonoTouch.MapKit;
 
 namespace Infragistics {
 	/// <summary>
+	/// The native protocol IGSeriesDataSource as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGSeriesDataSource : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
+	/// <summary>
 	/// Managed model for the native IGSeriesDataSource protocol. Overrides supply counts, points
 	/// and tooltips; every base method throws, so an override must not call base.
 	/// </summary>

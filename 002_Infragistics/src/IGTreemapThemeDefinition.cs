@@ -10,6 +10,13 @@ using Infragistics;
 namespace Infragistics
 {
 	/// <summary>
+	/// The native protocol IGTreemapThemeDefinition as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGTreemapThemeDefinition : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
+	/// <summary>
 	/// Wraps a native object that implements the theme protocol but has no managed class of its
 	/// own.
 	/// </summary>

@@ -11,6 +11,13 @@ using System.ComponentModel;
 
 namespace Infragistics
 {
+	/// <summary>
+	/// The native protocol IGTreemapViewDataSource as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGTreemapViewDataSource : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
 	internal sealed class IGTreemapViewDataSourceWrapper : IIGTreemapViewDataSource, INativeObject, IDisposable {
 		IntPtr p;
 

@@ -12,6 +12,13 @@ using MonoTouch.MapKit;
 
 namespace Infragistics {
 	/// <summary>
+	/// The native protocol IGTreemapViewDelegate as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGTreemapViewDelegate : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
+	/// <summary>
 	/// Managed model for the native IGTreemapViewDelegate protocol. Subclasses override only the
 	/// callbacks they handle; every base implementation throws, so an override must not call base.
 	/// </summary>

@@ -6,6 +6,14 @@ namespace Infragistics
 	using MonoTouch.UIKit;
 	using MonoTouch.CoreGraphics;
 	using MonoTouch.Foundation;
+
+	/// <summary>
+	/// The native protocol IGStackedSeriesDataSource as an interface: the model class and the wrapper of a bare
+	/// native object both implement it, and its extension methods message it through Handle.
+	/// </summary>
+	public interface IIGStackedSeriesDataSource : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
+	}
+
 	/// <summary>
 	/// Extension methods let code holding only the IIGStackedSeriesDataSource interface send each
 	/// protocol selector straight to the native object behind This.Handle. No managed override is

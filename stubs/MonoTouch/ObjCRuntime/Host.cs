@@ -1,0 +1,470 @@
+// Stand-in for the host: the Objective-C runtime and the native controls, which are not on this
+// machine. Classes, selectors and objects are stand-in handles. Every message send reaches
+// Host.Send: a managed override exported by a type outside the binding is invoked (how the
+// native controls call delegates, data sources and definitions written in C#); otherwise the
+// stand-in native object answers: init keeps its arguments, setters keep values, add/remove
+// keep lists, and anything else is kept as the selector's last call and answers zero.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using MonoTouch.Foundation;
+
+namespace MonoTouch.ObjCRuntime {
+
+	internal sealed class NativeClass {
+		public IntPtr Handle;
+		public string Name;
+		public NativeClass Super;
+		public Type Type;
+	}
+
+	internal sealed class NativeObject {
+		public IntPtr Handle;
+		public NativeClass Class;
+		public NSObject Peer;
+		public int RetainCount = 1;
+		public object Payload;
+		public readonly Dictionary<string, object> Values = new Dictionary<string, object> ();
+		public readonly Dictionary<string, List<IntPtr>> Lists = new Dictionary<string, List<IntPtr>> ();
+		public readonly Dictionary<string, object[]> LastCalls = new Dictionary<string, object[]> ();
+	}
+
+	internal static class Host {
+		static readonly object gate = new object ();
+		static readonly Dictionary<string, NativeClass> classesByName = new Dictionary<string, NativeClass> ();
+		static readonly Dictionary<IntPtr, NativeClass> classes = new Dictionary<IntPtr, NativeClass> ();
+		static readonly Dictionary<Type, NativeClass> ownClasses = new Dictionary<Type, NativeClass> ();
+		static readonly Dictionary<IntPtr, NativeObject> objects = new Dictionary<IntPtr, NativeObject> ();
+		static Dictionary<string, Type> registered;
+
+		internal static IntPtr NewHandle ()
+		{
+			return Marshal.AllocHGlobal (16);
+		}
+
+		// Managed types registered under a native class name, read from [Register] once.
+		static Type RegisteredType (string name)
+		{
+			lock (gate) {
+				if (registered == null) {
+					registered = new Dictionary<string, Type> ();
+					AppDomain.CurrentDomain.AssemblyLoad += (s, e) => { lock (gate) Scan (e.LoadedAssembly); };
+					foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ())
+						Scan (asm);
+				}
+				return registered.TryGetValue (name, out var type) ? type : null;
+			}
+		}
+
+		static void Scan (Assembly asm)
+		{
+			Type [] types;
+			try {
+				types = asm.GetTypes ();
+			} catch (ReflectionTypeLoadException e) {
+				types = e.Types.Where (t => t != null).ToArray ();
+			}
+			foreach (var type in types) {
+				if (!typeof (NSObject).IsAssignableFrom (type))
+					continue;
+				var reg = type.GetCustomAttribute<RegisterAttribute> (false);
+				if (reg?.Name != null && !registered.ContainsKey (reg.Name))
+					registered [reg.Name] = type;
+			}
+		}
+
+		internal static bool IsBindingType (Type type)
+		{
+			var reg = type.GetCustomAttribute<RegisterAttribute> (false);
+			return reg != null && reg.IsWrapper;
+		}
+
+		static NativeClass GetClass (string name)
+		{
+			lock (gate) {
+				if (!classesByName.TryGetValue (name, out var cls)) {
+					cls = new NativeClass { Handle = NewHandle (), Name = name };
+					classesByName [name] = cls;
+					classes [cls.Handle] = cls;
+					objects [cls.Handle] = new NativeObject { Handle = cls.Handle, Class = cls };
+				}
+				return cls;
+			}
+		}
+
+		static NativeClass Resolve (NativeClass cls)
+		{
+			if (cls.Type == null) {
+				var type = RegisteredType (cls.Name);
+				if (type != null) {
+					cls.Type = type;
+					var baseType = type.BaseType;
+					while (baseType != null && baseType.GetCustomAttribute<RegisterAttribute> (false)?.Name == null)
+						baseType = baseType.BaseType;
+					if (baseType != null && cls.Super == null)
+						cls.Super = GetClass (baseType.GetCustomAttribute<RegisterAttribute> (false).Name);
+				}
+			}
+			return cls;
+		}
+
+		internal static IntPtr ClassHandle (string name)
+		{
+			return GetClass (name).Handle;
+		}
+
+		internal static NativeClass ClassOf (IntPtr classHandle)
+		{
+			lock (gate)
+				return classes.TryGetValue (classHandle, out var cls) ? Resolve (cls) : null;
+		}
+
+		// The class a new object of this managed type gets: the binding's own class, or for a
+		// subclass made in another assembly a class of its own under the binding's class.
+		internal static IntPtr ClassFor (Type type, IntPtr bindingClass)
+		{
+			var bindingType = ClassOf (bindingClass)?.Type;
+			if (bindingType == null || type.Assembly == bindingType.Assembly)
+				return bindingClass;
+			lock (gate) {
+				if (!ownClasses.TryGetValue (type, out var cls)) {
+					var name = type.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? type.FullName;
+					cls = GetClass (name);
+					cls.Type = type;
+					cls.Super = ClassOf (bindingClass);
+					ownClasses [type] = cls;
+				}
+				return cls.Handle;
+			}
+		}
+
+		internal static IntPtr BindingClassOf (Type type, IntPtr classHandle)
+		{
+			return classHandle;
+		}
+
+		internal static IntPtr Alloc (IntPtr classHandle, NSObject peer)
+		{
+			var obj = New (ClassOf (classHandle), null);
+			obj.Peer = peer;
+			return obj.Handle;
+		}
+
+		internal static NativeObject New (NativeClass cls, object payload)
+		{
+			var obj = new NativeObject { Handle = NewHandle (), Class = cls, Payload = payload };
+			lock (gate)
+				objects [obj.Handle] = obj;
+			return obj;
+		}
+
+		internal static IntPtr NewObject (string className, object payload)
+		{
+			return New (GetClass (className), payload).Handle;
+		}
+
+		internal static NativeObject Get (IntPtr handle)
+		{
+			lock (gate)
+				return objects.TryGetValue (handle, out var obj) ? obj : null;
+		}
+
+		internal static void Adopt (IntPtr handle, NSObject peer)
+		{
+			var obj = Get (handle);
+			if (obj != null && obj.Peer == null)
+				obj.Peer = peer;
+		}
+
+		internal static void Retain (IntPtr handle)
+		{
+			var obj = Get (handle);
+			if (obj != null)
+				obj.RetainCount++;
+		}
+
+		internal static void Release (IntPtr handle, NSObject peer = null)
+		{
+			var obj = Get (handle);
+			if (obj == null || classes.ContainsKey (handle))
+				return;
+			if (peer != null && obj.Peer == peer)
+				obj.Peer = null;
+			if (--obj.RetainCount > 0)
+				return;
+			lock (gate)
+				objects.Remove (handle);
+			foreach (var value in obj.Values.Values.OfType<IntPtr> ())
+				Release (value);
+			foreach (var list in obj.Lists.Values)
+				foreach (var item in list)
+					Release (item);
+			if (obj.Payload is IntPtr [] items)
+				foreach (var item in items)
+					Release (item);
+		}
+
+		// The managed peer of a handle; one is made through the (IntPtr) constructor of the most
+		// derived managed type registered for the object's class where the object has none.
+		internal static NSObject Peer (IntPtr handle, Type wanted)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			var obj = Get (handle);
+			if (obj?.Peer != null && wanted.IsInstanceOfType (obj.Peer))
+				return obj.Peer;
+			var type = wanted;
+			for (var cls = obj?.Class; cls != null; cls = cls.Super) {
+				var t = Resolve (cls).Type;
+				if (t != null && wanted.IsAssignableFrom (t) && !t.IsAbstract) {
+					type = t;
+					break;
+				}
+			}
+			var ctor = type.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr) }, null);
+			if (ctor == null)
+				throw new InvalidOperationException ($"{type} has no (IntPtr) constructor");
+			var peer = (NSObject) ctor.Invoke (new object [] { handle });
+			if (obj != null && obj.Peer == null)
+				obj.Peer = peer;
+			return peer;
+		}
+
+		// --- messages ---
+
+		// The [Export (selector)] member for a managed type: a method, property accessor or
+		// constructor on the type or a base type.
+		internal static MemberInfo FindExport (Type type, string selector, bool instance)
+		{
+			var flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly | (instance ? BindingFlags.Instance : BindingFlags.Static);
+			for (var t = type; t != null; t = t.BaseType) {
+				foreach (var m in t.GetMethods (flags))
+					if (m.GetCustomAttributes<ExportAttribute> (false).Any (e => e.Selector == selector))
+						return m;
+				foreach (var p in t.GetProperties (flags))
+					foreach (var accessor in new [] { p.GetMethod, p.SetMethod })
+						if (accessor != null && accessor.GetCustomAttributes<ExportAttribute> (false).Any (e => e.Selector == selector))
+							return accessor;
+				if (instance)
+					foreach (var c in t.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+						if (c.GetCustomAttributes<ExportAttribute> (false).Any (e => e.Selector == selector))
+							return c;
+			}
+			return null;
+		}
+
+		// The managed type that describes a receiver: its peer's type, or the type registered for
+		// its class (a class handle describes its class methods).
+		internal static Type DescribingType (IntPtr receiver, out bool instance)
+		{
+			instance = !classes.ContainsKey (receiver);
+			var obj = Get (receiver);
+			if (obj?.Peer != null)
+				return obj.Peer.GetType ();
+			for (var cls = instance ? obj?.Class : ClassOf (receiver); cls != null; cls = cls.Super)
+				if (Resolve (cls).Type != null)
+					return cls.Type;
+			return null;
+		}
+
+		// The one dispatcher. Arguments come in their native form: IntPtr for objects, plain
+		// numbers, booleans and structs.
+		internal static object Send (IntPtr receiver, IntPtr sel, bool super, Type returnType, object [] args)
+		{
+			if (super) {
+				receiver = Marshal.ReadIntPtr (receiver);
+			} else {
+				var result = SendToManaged (receiver, sel, returnType, args, out bool handled);
+				if (handled)
+					return result;
+			}
+			return Answer (receiver, Selector.GetName (sel) ?? "", returnType, args);
+		}
+
+		static object SendToManaged (IntPtr receiver, IntPtr sel, Type returnType, object [] args, out bool handled)
+		{
+			handled = false;
+			var peer = Get (receiver)?.Peer;
+			if (peer == null)
+				return null;
+			var name = Selector.GetName (sel);
+			var export = FindExport (peer.GetType (), name, true) as MethodInfo;
+			if (export == null)
+				return null;
+			var impl = MostDerived (peer.GetType (), export);
+			if (IsBindingType (impl.DeclaringType))
+				return null;
+			var parameters = impl.GetParameters ();
+			var managedArgs = new object [parameters.Length];
+			for (int i = 0; i < parameters.Length && i < args.Length; i++)
+				managedArgs [i] = ToManaged (args [i], parameters [i].ParameterType);
+			object ret;
+			try {
+				ret = impl.Invoke (peer, managedArgs);
+			} catch (TargetInvocationException e) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
+			handled = true;
+			return Convert (ToNative (ret), returnType);
+		}
+
+		static MethodInfo MostDerived (Type type, MethodInfo declared)
+		{
+			if (!declared.IsVirtual)
+				return declared;
+			var baseDef = declared.GetBaseDefinition ();
+			for (var t = type; t != null; t = t.BaseType)
+				foreach (var m in t.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+					if (m.GetBaseDefinition () == baseDef)
+						return m;
+			return declared;
+		}
+
+		// A managed value in its native form.
+		internal static object ToNative (object value)
+		{
+			switch (value) {
+			case null: return IntPtr.Zero;
+			case INativeObject o: return o.Handle;
+			case string s: return NSString.CreateNative (s);
+			case NSObject [] a: return NSArray.FromNSObjects (a).Handle;
+			case Enum e: return System.Convert.ToInt32 (e);
+			default: return value;
+			}
+		}
+
+		// A native-form value as a managed parameter of the given type.
+		internal static object ToManaged (object value, Type type)
+		{
+			if (type == typeof (string))
+				return NSString.FromHandle ((IntPtr) value);
+			if (typeof (NSObject).IsAssignableFrom (type))
+				return Peer ((IntPtr) value, type);
+			if (type.IsInterface && typeof (INativeObject).IsAssignableFrom (type))
+				return Peer ((IntPtr) value, typeof (NSObject));
+			if (type.IsArray && typeof (NSObject).IsAssignableFrom (type.GetElementType ()))
+				return NSArray.ArrayFromHandle ((IntPtr) value, type.GetElementType ());
+			if (type.IsEnum)
+				return Enum.ToObject (type, Convert (value, Enum.GetUnderlyingType (type)));
+			return Convert (value, type);
+		}
+
+		internal static object Convert (object value, Type type)
+		{
+			if (type == typeof (void))
+				return null;
+			if (value == null || (value is IntPtr p && p == IntPtr.Zero && type != typeof (IntPtr)))
+				return type.IsValueType ? Activator.CreateInstance (type) : null;
+			if (type.IsInstanceOfType (value))
+				return value;
+			if (type == typeof (IntPtr))
+				return value is IntPtr ? value : (IntPtr) System.Convert.ToInt64 (value);
+			if (type == typeof (bool))
+				return System.Convert.ToInt64 (value) != 0;
+			if (type.IsPrimitive && value is IConvertible)
+				return System.Convert.ChangeType (value is bool b ? (b ? 1 : 0) : value, type);
+			return Activator.CreateInstance (type);
+		}
+
+		// --- the stand-in native object ---
+
+		static string Lower (string s)
+		{
+			return s.Length == 0 ? s : char.ToLowerInvariant (s [0]) + s.Substring (1);
+		}
+
+		static string Plural (string key)
+		{
+			if (key.EndsWith ("ies") || key.EndsWith ("series"))
+				return key;
+			if (key.EndsWith ("is"))
+				return key.Substring (0, key.Length - 2) + "es";
+			return key + "s";
+		}
+
+		// The keyword of each part of an init selector: initWithKey: keeps key, and
+		// initForRow:inSection: keeps row and section.
+		static string Keyword (string part, bool first)
+		{
+			if (first)
+				part = part.Substring (4);
+			int i = 0;
+			while (i < part.Length && char.IsLower (part [i]))
+				i++;
+			if (i == part.Length)
+				return part;
+			part = part.Substring (i);
+			foreach (var prep in new [] { "With", "For", "At", "In", "Of", "And", "By" })
+				if (part.StartsWith (prep) && part.Length > prep.Length && char.IsUpper (part [prep.Length]))
+					return Lower (part.Substring (prep.Length));
+			return Lower (part);
+		}
+
+		static void Keep (NativeObject obj, string key, object value)
+		{
+			if (value is IntPtr h)
+				Retain (h);
+			if (obj.Values.TryGetValue (key, out var old) && old is IntPtr oldHandle)
+				Release (oldHandle);
+			obj.Values [key] = value;
+		}
+
+		static object Answer (IntPtr receiver, string selector, Type returnType, object [] args)
+		{
+			var obj = Get (receiver);
+			if (obj == null)
+				return Convert (null, returnType);
+			var parts = selector.Split (':');
+			lock (obj) {
+				if (selector.StartsWith ("init") && !classes.ContainsKey (receiver)) {
+					for (int i = 0; i < args.Length && i < parts.Length - 1; i++)
+						Keep (obj, Keyword (parts [i], i == 0), args [i]);
+					return Convert (receiver, returnType);
+				}
+				if (args.Length == 1 && parts.Length == 2 && selector.StartsWith ("set") && selector.Length > 4 && char.IsUpper (selector [3])) {
+					Keep (obj, Lower (parts [0].Substring (3)), args [0]);
+					return Convert (null, returnType);
+				}
+				if (args.Length == 1 && parts.Length == 2 && selector.StartsWith ("add") && selector.Length > 4 && char.IsUpper (selector [3])) {
+					var key = Lower (parts [0].Substring (3));
+					if (!obj.Lists.TryGetValue (key, out var list))
+						obj.Lists [key] = list = new List<IntPtr> ();
+					var item = (IntPtr) Convert (args [0], typeof (IntPtr));
+					Retain (item);
+					list.Add (item);
+					return Convert (null, returnType);
+				}
+				if (args.Length == 1 && parts.Length == 2 && selector.StartsWith ("remove") && selector.Length > 7 && char.IsUpper (selector [6])) {
+					var item = (IntPtr) Convert (args [0], typeof (IntPtr));
+					if (obj.Lists.TryGetValue (Lower (parts [0].Substring (6)), out var list) && list.Remove (item))
+						Release (item);
+					return Convert (null, returnType);
+				}
+				if (args.Length == 1 && selector.StartsWith ("find") && selector.EndsWith ("ByKey:")) {
+					var key = Lower (selector.Substring (4, selector.Length - 10));
+					var wanted = NSString.FromHandle ((IntPtr) args [0]);
+					if (obj.Lists.TryGetValue (key, out var list))
+						foreach (var item in list)
+							if (Get (item) is NativeObject o && o.Values.TryGetValue ("key", out var k) && k is IntPtr kh && NSString.FromHandle (kh) == wanted)
+								return Convert (item, returnType);
+					return Convert (null, returnType);
+				}
+				if (args.Length == 0) {
+					if (obj.Values.TryGetValue (selector, out var value))
+						return Convert (value, returnType);
+					if (selector.StartsWith ("is") && selector.Length > 2 && obj.Values.TryGetValue (Lower (selector.Substring (2)), out value))
+						return Convert (value, returnType);
+					foreach (var entry in obj.Lists)
+						if (Plural (entry.Key) == selector)
+							return Convert (NSArray.FromHandles (entry.Value.ToArray ()), returnType);
+					return Convert (null, returnType);
+				}
+				obj.LastCalls [selector] = args;
+				return Convert (null, returnType);
+			}
+		}
+	}
+}
