@@ -8,7 +8,7 @@ using MonoTouch.UIKit;
 
 namespace MonoTouch.ObjCRuntime {
 
-	public static class Messaging {
+	public static partial class Messaging {
 		public static double Double_objc_msgSend (IntPtr receiver, IntPtr selector)
 		{
 			return (double) Host.Send (receiver, selector, false, typeof (double), new object [0]);
