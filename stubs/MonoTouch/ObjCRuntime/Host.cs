@@ -460,6 +460,15 @@ namespace MonoTouch.ObjCRuntime {
 					foreach (var entry in obj.Lists)
 						if (Plural (entry.Key) == selector)
 							return Convert (NSArray.FromHandles (entry.Value.ToArray ()), returnType);
+					// A live mutable collection that the native object made at init: an empty one
+					// is kept on first read.
+					var type = DescribingType (receiver, out bool instance);
+					if (type != null && FindExport (type, selector, instance) is MethodInfo getter && getter.ReturnType == typeof (NSMutableArray)) {
+						var array = NSArray.FromHandles (new IntPtr [0]);
+						Keep (obj, selector, array);
+						Release (array);
+						return Convert (array, returnType);
+					}
 					return Convert (null, returnType);
 				}
 				obj.LastCalls [selector] = args;
