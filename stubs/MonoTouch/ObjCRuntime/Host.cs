@@ -29,6 +29,7 @@ namespace MonoTouch.ObjCRuntime {
 		public readonly Dictionary<string, object> Values = new Dictionary<string, object> ();
 		public readonly Dictionary<string, List<IntPtr>> Lists = new Dictionary<string, List<IntPtr>> ();
 		public readonly Dictionary<string, object[]> LastCalls = new Dictionary<string, object[]> ();
+		public readonly HashSet<string> InitKeys = new HashSet<string> ();
 	}
 
 	internal static class Host {
@@ -420,8 +421,11 @@ namespace MonoTouch.ObjCRuntime {
 			var parts = selector.Split (':');
 			lock (obj) {
 				if (selector.StartsWith ("init") && !classes.ContainsKey (receiver)) {
-					for (int i = 0; i < args.Length && i < parts.Length - 1; i++)
-						Keep (obj, Keyword (parts [i], i == 0), args [i]);
+					for (int i = 0; i < args.Length && i < parts.Length - 1; i++) {
+						var key = Keyword (parts [i], i == 0);
+						Keep (obj, key, args [i]);
+						obj.InitKeys.Add (key);
+					}
 					return Convert (receiver, returnType);
 				}
 				if (args.Length == 1 && parts.Length == 2 && selector.StartsWith ("set") && selector.Length > 4 && char.IsUpper (selector [3])) {
@@ -457,6 +461,12 @@ namespace MonoTouch.ObjCRuntime {
 						return Convert (value, returnType);
 					if (selector.StartsWith ("is") && selector.Length > 2 && obj.Values.TryGetValue (Lower (selector.Substring (2)), out value))
 						return Convert (value, returnType);
+					// A property that an init argument set: fieldKey answers initWithKey:'s key,
+					// rowIndex answers initForRow:'s row.
+					var words = System.Text.RegularExpressions.Regex.Split (selector, "(?=[A-Z])");
+					foreach (var word in new [] { words [0], Lower (words [words.Length - 1]) })
+						if (obj.InitKeys.Contains (word) && obj.Values.TryGetValue (word, out value))
+							return Convert (value, returnType);
 					foreach (var entry in obj.Lists)
 						if (Plural (entry.Key) == selector)
 							return Convert (NSArray.FromHandles (entry.Value.ToArray ()), returnType);
