@@ -481,6 +481,16 @@ namespace MonoTouch.ObjCRuntime {
 					}
 					return Convert (null, returnType);
 				}
+				// A class's convenience constructor (pathForRow:inSection: beside
+				// initForRow:inSection:) makes a new object through the matching init.
+				if (classes.ContainsKey (receiver)) {
+					var init = "init" + System.Text.RegularExpressions.Regex.Replace (selector, "^[a-z]+", "");
+					var type = DescribingType (receiver, out _);
+					if (type != null && FindExport (type, init, true) is ConstructorInfo) {
+						var made = New (ClassOf (receiver), null).Handle;
+						return Convert (Answer (made, init, typeof (IntPtr), args), returnType);
+					}
+				}
 				obj.LastCalls [selector] = args;
 				return Convert (null, returnType);
 			}
