@@ -68,7 +68,7 @@ namespace Infragistics
 		public virtual IGNumericAngleAxis AngleAxis {
 			[Export ("angleAxis")]
 			get {
-				return __mt_AngleAxis_var = (IsDirectBinding ? Runtime.GetNSObject<IGNumericAngleAxis> (Messaging.IntPtr_objc_msgSend (this.Handle, selAngleAxisHandle)) : Runtime.GetNSObject<IGNumericAngleAxis> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selAngleAxisHandle)));
+				return (IGNumericAngleAxis) (__mt_AngleAxis_var = (IsDirectBinding ? Runtime.GetNSObject<IGNumericAngleAxis> (Messaging.IntPtr_objc_msgSend (this.Handle, selAngleAxisHandle)) : Runtime.GetNSObject<IGNumericAngleAxis> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selAngleAxisHandle))));
 			}
 			[Export ("setAngleAxis:")]
 			set {
@@ -85,7 +85,7 @@ else
 		public virtual IGNumericRadiusAxis RadiusAxis {
 			[Export ("radiusAxis")]
 			get {
-				return __mt_RadiusAxis_var = (IsDirectBinding ? Runtime.GetNSObject<IGNumericRadiusAxis> (Messaging.IntPtr_objc_msgSend (this.Handle, selRadiusAxisHandle)) : Runtime.GetNSObject<IGNumericRadiusAxis> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selRadiusAxisHandle)));
+				return (IGNumericRadiusAxis) (__mt_RadiusAxis_var = (IsDirectBinding ? Runtime.GetNSObject<IGNumericRadiusAxis> (Messaging.IntPtr_objc_msgSend (this.Handle, selRadiusAxisHandle)) : Runtime.GetNSObject<IGNumericRadiusAxis> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selRadiusAxisHandle))));
 			}
 			[Export ("setRadiusAxis:")]
 			set {
@@ -169,7 +169,7 @@ else
 		public virtual IGBrush TrendLineBrush {
 			[Export ("trendLineBrush")]
 			get {
-				return __mt_TrendLineBrush_var = (IsDirectBinding ? Runtime.GetNSObject<IGBrush> (Messaging.IntPtr_objc_msgSend (this.Handle, selTrendLineBrushHandle)) : Runtime.GetNSObject<IGBrush> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selTrendLineBrushHandle)));
+				return (IGBrush) (__mt_TrendLineBrush_var = (IsDirectBinding ? Runtime.GetNSObject<IGBrush> (Messaging.IntPtr_objc_msgSend (this.Handle, selTrendLineBrushHandle)) : Runtime.GetNSObject<IGBrush> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selTrendLineBrushHandle))));
 			}
 			[Export ("setTrendLineBrush:")]
 			set {

@@ -6,7 +6,6 @@ using MonoTouch.Foundation;
 using MonoTouch.UIKit;
 using MonoTouch.CoreGraphics;
 
-using Infragistics.Controls.Charts;
 
 namespace Infragistics
 {
