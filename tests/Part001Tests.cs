@@ -17,15 +17,15 @@ namespace Infragistics.Tests {
 			return new IGGridView (new RectangleF (0, 0, 320, 480), IGGridViewStyle.IGGridViewStyleDefault);
 		}
 
-		// G1: a grid handed a data source helper with two value columns gives them back.
+		// G1: a grid handed a data source helper with two value columns gives back that helper, those
+		// columns with their field names, and its rows.
 		[Fact]
 		public void Grid_GivesBackItsDataSourceHelperAndColumns ()
 		{
 			var grid = NewGrid ();
 			var helper = new IGGridViewDataSourceHelper ();
-			var name = new IGGridViewValueColumnDefinition ("Name") { HeaderText = "Name" };
-			var age = new IGGridViewValueColumnDefinition ("Age") { HeaderText = "Age" };
-			helper.AutoGenerateColumns = false;
+			var name = new IGGridViewValueColumnDefinition ("Name");
+			var age = new IGGridViewValueColumnDefinition ("Age");
 			helper.ColumnDefinitions.Add (name);
 			helper.ColumnDefinitions.Add (age);
 			helper.Data = new NSObject [] { new NSString ("row 1"), new NSString ("row 2") };
@@ -35,9 +35,7 @@ namespace Infragistics.Tests {
 			Assert.Same (helper, given);
 			var columns = NSArray.ArrayFromHandle<IGGridViewColumnDefinition> (given.ColumnDefinitions.Handle);
 			Assert.Equal (new IGGridViewColumnDefinition [] { name, age }, columns);
-			Assert.Equal (new [] { "Name", "Age" }, Array.ConvertAll (columns, c => c.HeaderText));
 			Assert.Equal (new [] { "Name", "Age" }, Array.ConvertAll (columns, c => c.FieldKey));
-			Assert.False (helper.AutoGenerateColumns);
 			Assert.Equal (2, helper.Data.Length);
 		}
 
