@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using MonoTouch.ObjCRuntime;
 using Infragistics;
 using MonoTouch.Foundation;
 using Xunit;
@@ -22,6 +24,16 @@ namespace Infragistics.Tests {
 				Appointment = appt;
 				Bounds = rect;
 				Day = date;
+			}
+		}
+
+		class StopBrush : IGGradientBrush {
+			public readonly List<(double, float, float, float, float)> Stops = new List<(double, float, float, float, float)> ();
+
+			public override void AddColorStop (double offset, float r, float g, float b, float alpha)
+			{
+				Stops.Add ((offset, r, g, b, alpha));
+				base.AddColorStop (offset, r, g, b, alpha);
 			}
 		}
 
@@ -56,6 +68,27 @@ namespace Infragistics.Tests {
 			Assert.Same (appt, del.Appointment);
 			Assert.Equal (new RectangleF (10, 20, 30, 40), del.Bounds);
 			Assert.Same (day, del.Day);
+		}
+	
+		[Fact]
+		public void PointsKeepTheirDoubleArguments ()
+		{
+			var polar = new IGPolarPoint (45.5, 2.25, "p");
+			var category = new IGCategoryPoint (9.75, "c");
+			var ohlc = new IGOHLCPoint (1.5, 0.5, 2.5, 2, "o");
+			var withVolume = new IGOHLCPoint (1.5, 0.5, 2.5, 2, 1000, "v");
+			Assert.Equal ((45.5, 2.25), (polar.AngleValue, polar.RadiusValue));
+			Assert.Equal (9.75, category.Value);
+			Assert.Equal ((1.5, 0.5, 2.5, 2.0), (ohlc.OpenValue, ohlc.LowValue, ohlc.HighValue, ohlc.CloseValue));
+			Assert.Equal (1000, withVolume.VolumeValue);
+		}
+
+		[Fact]
+		public void ColorStopReachesTheOverrideOnceAndBaseGoesThroughTheSuperclass ()
+		{
+			var brush = new StopBrush ();
+			ApiDefinition.Messaging.void_objc_msgSend_Double_float_float_float_float (brush.Handle, Selector.GetHandle ("addColorStopWithOffset:r:g:b:alpha:"), 0.25, 1, 0.5f, 0, 1);
+			Assert.Equal (new [] { (0.25, 1f, 0.5f, 0f, 1f) }, brush.Stops);
 		}
 	}
 }
