@@ -37,6 +37,22 @@ namespace Infragistics.Tests {
 			}
 		}
 
+		class RotatingPie : IGPieChartView {
+			public readonly List<object> Rotations = new List<object> ();
+
+			public override void RotateSliceWithIndexToAngleDurationAlignment (int index, float angle, double duration, IGPieChartSliceAlignment alignment)
+			{
+				Rotations.Add ((index, angle, duration, (int) alignment));
+				base.RotateSliceWithIndexToAngleDurationAlignment (index, angle, duration, alignment);
+			}
+
+			public override void RotateSliceWithDataPointToAngleDurationAlignment (IGDataPoint dataPoint, float angle, double duration, IGPieChartSliceAlignment alignment)
+			{
+				Rotations.Add ((dataPoint, angle, duration, (int) alignment));
+				base.RotateSliceWithDataPointToAngleDurationAlignment (dataPoint, angle, duration, alignment);
+			}
+		}
+
 		[Fact]
 		public void CellPathKeepsRowSectionAndColumn ()
 		{
@@ -89,6 +105,23 @@ namespace Infragistics.Tests {
 			var brush = new StopBrush ();
 			ApiDefinition.Messaging.void_objc_msgSend_Double_float_float_float_float (brush.Handle, Selector.GetHandle ("addColorStopWithOffset:r:g:b:alpha:"), 0.25, 1, 0.5f, 0, 1);
 			Assert.Equal (new [] { (0.25, 1f, 0.5f, 0f, 1f) }, brush.Stops);
+		}
+	
+		[Fact]
+		public void FunnelPointKeepsItsValueAndOuterLabel ()
+		{
+			var point = new IGFunnelPoint (12.5, "inner", "outer");
+			Assert.Equal ((12.5, "outer"), (point.Value, point.OuterLabel));
+		}
+
+		[Fact]
+		public void PieRotationsReachTheOverridesWithTheirArguments ()
+		{
+			var pie = new RotatingPie ();
+			var point = new IGDataPoint ();
+			ApiDefinition.Messaging.void_objc_msgSend_int_float_Double_int (pie.Handle, Selector.GetHandle ("rotateSliceWithIndex:toAngle:duration:alignment:"), 2, 90.5f, 0.75, 1);
+			ApiDefinition.Messaging.void_objc_msgSend_IntPtr_float_Double_int (pie.Handle, Selector.GetHandle ("rotateSliceWithDataPoint:toAngle:duration:alignment:"), point.Handle, 45, 1.5, 0);
+			Assert.Equal (new object [] { (2, 90.5f, 0.75, 1), (point, 45f, 1.5, 0) }, pie.Rotations);
 		}
 	}
 }
