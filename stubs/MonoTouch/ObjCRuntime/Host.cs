@@ -244,10 +244,18 @@ namespace MonoTouch.ObjCRuntime {
 				foreach (var m in t.GetMethods (flags))
 					if (m.GetCustomAttributes<ExportAttribute> (false).Any (e => e.Selector == selector))
 						return m;
-				foreach (var p in t.GetProperties (flags))
+				foreach (var p in t.GetProperties (flags)) {
 					foreach (var accessor in new [] { p.GetMethod, p.SetMethod })
 						if (accessor != null && accessor.GetCustomAttributes<ExportAttribute> (false).Any (e => e.Selector == selector))
 							return accessor;
+					// [Export ("name")] on the property itself names the getter and setName:.
+					foreach (var e in p.GetCustomAttributes<ExportAttribute> (false)) {
+						if (e.Selector == selector && p.GetMethod != null)
+							return p.GetMethod;
+						if (p.SetMethod != null && e.Selector.Length > 0 && selector == "set" + char.ToUpperInvariant (e.Selector [0]) + e.Selector.Substring (1) + ":")
+							return p.SetMethod;
+					}
+				}
 				if (instance)
 					foreach (var c in t.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
 						if (c.GetCustomAttributes<ExportAttribute> (false).Any (e => e.Selector == selector))
