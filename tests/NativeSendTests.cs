@@ -53,6 +53,29 @@ namespace Infragistics.Tests {
 			}
 		}
 
+		class PointGauge : IGGaugeView {
+			public override float ValueForPoint (PointF point)
+			{
+				return base.ValueForPoint (point) + point.X + point.Y / 10;
+			}
+		}
+
+		class PointLinearGauge : IGLinearGaugeView {
+			public override double ValueForPoint (PointF point)
+			{
+				return base.ValueForPoint (point) + point.X * 2;
+			}
+		}
+
+		class TapTreemapDelegate : IGTreemapViewDelegate {
+			public object Tap;
+
+			public override void NodeTapped (IGTreemapView treemapView, IGTreemapNode node, PointF point)
+			{
+				Tap = (treemapView, node, point);
+			}
+		}
+
 		[Fact]
 		public void CellPathKeepsRowSectionAndColumn ()
 		{
@@ -122,6 +145,35 @@ namespace Infragistics.Tests {
 			ApiDefinition.Messaging.void_objc_msgSend_int_float_Double_int (pie.Handle, Selector.GetHandle ("rotateSliceWithIndex:toAngle:duration:alignment:"), 2, 90.5f, 0.75, 1);
 			ApiDefinition.Messaging.void_objc_msgSend_IntPtr_float_Double_int (pie.Handle, Selector.GetHandle ("rotateSliceWithDataPoint:toAngle:duration:alignment:"), point.Handle, 45, 1.5, 0);
 			Assert.Equal (new object [] { (2, 90.5f, 0.75, 1), (point, 45f, 1.5, 0) }, pie.Rotations);
+		}
+	
+		[Fact]
+		public void GaugesAnswerValueForPointThroughTheirOverrides ()
+		{
+			var gauge = new PointGauge ();
+			var linear = new PointLinearGauge ();
+			var sel = Selector.GetHandle ("valueForPoint:");
+			Assert.Equal (7f, ApiDefinition.Messaging.float_objc_msgSend_PointF (gauge.Handle, sel, new PointF (3, 40)));
+			Assert.Equal (5.0, ApiDefinition.Messaging.Double_objc_msgSend_PointF (linear.Handle, sel, new PointF (2.5f, 0)));
+		}
+
+		[Fact]
+		public void LinearGaugeRangeKeepsItsValuesAndBrush ()
+		{
+			var brush = new IGBrush ();
+			var range = new IGLinearGaugeRange (10, 20.5, brush);
+			Assert.Equal ((10.0, 20.5), (range.StartValue, range.EndValue));
+			Assert.Same (brush, range.Brush);
+		}
+
+		[Fact]
+		public void TreemapNodeTappedReachesTheCSharpDelegate ()
+		{
+			var del = new TapTreemapDelegate ();
+			var view = new IGTreemapView ();
+			var node = new IGTreemapNode ();
+			IGTreemapViewDelegate_Extensions.NodeTapped (del, view, node, new PointF (12, 34));
+			Assert.Equal ((view, node, new PointF (12, 34)), del.Tap);
 		}
 	}
 }
