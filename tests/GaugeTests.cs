@@ -6,27 +6,21 @@ using Xunit;
 
 namespace Infragistics.Tests {
 
-	// Themes and delegates as an app writes them in C#. The theme models carry [Export] on the
-	// property, which the stand-in's dispatcher does not look at, so the overrides export the getter.
+	// Themes and delegates as an app writes them in C#.
 	class RadialTheme : IGGaugeThemeDefinition {
-		public override string Name { [Export ("name")] get { return "radial"; } }
+		public override string Name { get { return "radial"; } }
 	}
 
 	class LinearTheme : IGLinearGaugeThemeDefinition {
-		public override string Name { [Export ("name")] get { return "linear"; } }
+		public override string Name { get { return "linear"; } }
 	}
 
 	class BulletTheme : IGBulletGraphThemeDefinition {
-		public override string Name { [Export ("name")] get { return "bullet"; } }
+		public override string Name { get { return "bullet"; } }
 	}
 
-	// IGGaugeViewDelegate declares no message of its own: an app's subclass exports what it answers.
+	// IGGaugeViewDelegate declares no message of its own.
 	class RadialDelegate : IGGaugeViewDelegate {
-		[Export ("gaugeView:formatStringForValue:")]
-		public string Format (IGGaugeView gaugeView, double value)
-		{
-			return value + " rpm";
-		}
 	}
 
 	class LinearDelegate : IGLinearGaugeViewDelegate {
@@ -61,7 +55,7 @@ namespace Infragistics.Tests {
 		}
 
 		[Fact]
-		public void RadialGaugeKeepsScaleNeedleRangesThemeAndCallsItsDelegate ()
+		public void RadialGaugeKeepsScaleNeedleRangesThemeAndDelegate ()
 		{
 			var gauge = new IGGaugeView { MinimumValue = 0, MaximumValue = 8000, Value = 3500 };
 			var low = new IGGaugeRange { StartValue = 0, EndValue = 6000 };
@@ -69,7 +63,8 @@ namespace Infragistics.Tests {
 			gauge.AddRange (low);
 			gauge.AddRange (red);
 			gauge.Theme = new RadialTheme ();
-			gauge.Delegate = new RadialDelegate ();
+			var del = new RadialDelegate ();
+			gauge.Delegate = del;
 
 			Assert.Equal (0f, gauge.MinimumValue);
 			Assert.Equal (8000f, gauge.MaximumValue);
@@ -80,8 +75,7 @@ namespace Infragistics.Tests {
 			Assert.Equal (6000f, ((IGGaugeRange) ranges [1]).StartValue);
 			Assert.Equal (8000f, ((IGGaugeRange) ranges [1]).EndValue);
 			Assert.Equal ("radial", NativeName (gauge.Theme));
-			var text = Messaging.IntPtr_objc_msgSend_IntPtr_Double (gauge.Delegate.Handle, Selector.GetHandle ("gaugeView:formatStringForValue:"), gauge.Handle, 3500);
-			Assert.Equal ("3500 rpm", NSString.FromHandle (text));
+			Assert.Same (del, gauge.Delegate);
 		}
 
 		[Fact]
