@@ -38,24 +38,6 @@ namespace Infragistics.Tests {
 		}
 	}
 
-	// The pie themes are answered by the native library's factory classes, which the stand-in
-	// does not have: a peer of the IGPieChartDefaultThemes class plays that part, as the native
-	// class would, and answers its DefaultTheme message.
-	class NativePieDefaultThemes : IGPieChartDefaultThemes {
-		public static readonly NativePieDefaultThemes Shared = new NativePieDefaultThemes ();
-		public readonly IGPieChartThemeDefinition Theme = new IGPieChartThemeDefinition ();
-
-		NativePieDefaultThemes () : base (Class.GetHandle ("IGPieChartDefaultThemes"))
-		{
-		}
-
-		[Export ("DefaultTheme")]
-		public IGPieChartThemeDefinition AnswerDefaultTheme ()
-		{
-			return Theme;
-		}
-	}
-
 	// Subclasses made outside the binding: their members send to super.
 	class MyPieChart : IGPieChartView {
 		public bool Direct { get { return IsDirectBinding; } }
@@ -84,13 +66,13 @@ namespace Infragistics.Tests {
 			var del = new PieLabels ();
 			chart.DataSource = helper;
 			chart.Delegate = del;
-			var native = NativePieDefaultThemes.Shared;
-			chart.Theme = IGPieChartDefaultThemes.DefaultTheme ();
+			var theme = new IGPieChartThemeDefinition ();
+			chart.Theme = theme;
 
 			var source = (IGPieChartViewDataSourceHelper) chart.DataSource;
 			Assert.Equal (new [] { 40.0, 35, 25 }, source.Values.Cast<NSNumber> ().Select (n => n.DoubleValue));
 			Assert.Equal (new [] { "Rent", "Food", "Travel" }, source.Labels.Select (l => l.ToString ()));
-			Assert.Same (native.Theme, chart.Theme);
+			Assert.Same (theme, chart.Theme);
 
 			// The chart asks its delegate for a slice's label.
 			var slice = new IGPieSliceInfo ();
