@@ -65,11 +65,6 @@ namespace MonoTouch.Foundation {
 		IntPtr handle;
 		IntPtr super_handle;
 
-		public NSObject () : this (NSObjectFlag.Empty)
-		{
-			Handle = Messaging.IntPtr_objc_msgSend (Handle, Selector.Init);
-		}
-
 		// Allocates a stand-in native object of this type's class; a subclass made in another
 		// assembly gets a class of its own under the binding's class.
 		public NSObject (NSObjectFlag x)

@@ -41,15 +41,6 @@ namespace MonoTouch.Foundation {
 			return FromHandle (Handle);
 		}
 
-		public static implicit operator string (NSString str)
-		{
-			return str?.ToString ();
-		}
-
-		public static explicit operator NSString (string str)
-		{
-			return str == null ? null : new NSString (str);
-		}
 	}
 
 	[Register ("NSArray", true)]
@@ -71,10 +62,6 @@ namespace MonoTouch.Foundation {
 		public static NSArray FromNSObjects (params NSObject [] items)
 		{
 			return new NSArray (FromHandles (items.Select (i => i == null ? IntPtr.Zero : i.Handle).ToArray ()));
-		}
-
-		public uint Count {
-			get { return (uint) Items (Handle).Length; }
 		}
 
 		static IntPtr [] Items (IntPtr handle)
@@ -104,10 +91,6 @@ namespace MonoTouch.Foundation {
 		static readonly IntPtr class_ptr = Class.GetHandle ("NSMutableArray");
 		public override IntPtr ClassHandle { get { return class_ptr; } }
 
-		public NSMutableArray () : base (FromHandles (new IntPtr [0]))
-		{
-		}
-
 		public NSMutableArray (IntPtr handle) : base (handle)
 		{
 		}
@@ -132,17 +115,13 @@ namespace MonoTouch.Foundation {
 		}
 
 		// Seconds since the first instant of 1 January 2001, GMT.
-		public double SecondsSinceReferenceDate {
+		double SecondsSinceReferenceDate {
 			get { return Host.Get (Handle)?.Payload is double d ? d : 0; }
 		}
 
-		public static NSDate FromTimeIntervalSinceReferenceDate (double secs)
+		static NSDate FromTimeIntervalSinceReferenceDate (double secs)
 		{
 			return new NSDate (Host.NewObject ("NSDate", secs));
-		}
-
-		public static NSDate Now {
-			get { return (NSDate) DateTime.UtcNow; }
 		}
 
 		public static explicit operator DateTime (NSDate d)
@@ -173,27 +152,10 @@ namespace MonoTouch.Foundation {
 		{
 		}
 
-		public static NSNumber FromDouble (double value)
-		{
-			return new NSNumber (value);
-		}
-
-		public static NSNumber FromInt32 (int value)
-		{
-			return new NSNumber (value);
-		}
-
 		public double DoubleValue {
 			get { return Host.Get (Handle)?.Payload is double d ? d : 0; }
 		}
 
-		public int Int32Value {
-			get { return (int) DoubleValue; }
-		}
-
-		public float FloatValue {
-			get { return (float) DoubleValue; }
-		}
 	}
 
 	[Register ("NSDictionary", true)]
