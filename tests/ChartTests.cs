@@ -147,7 +147,7 @@ namespace Infragistics.Tests {
 			Assert.Same (theme, chart.Theme);
 			Assert.Same (red, chart.Theme.AxisPalette.Color);
 			Assert.Equal ("axis", chart.Theme.AxisPalette.Name);
-			Assert.Equal (1, (int) chart.Theme.SeriesPalettes.Count);
+			Assert.Equal ("first", Assert.Single (NSArray.ArrayFromHandle<PrideTroPaletteItem> (chart.Theme.SeriesPalettes.Handle)).Name);
 			Assert.Same (legend, chart.Legend);
 			Assert.Equal ((PrideTroLegendType) 1, chart.Legend.LegendType);
 		}

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using MonoTouch.ObjCRuntime;
 using Infragistics;
 using MonoTouch.Foundation;
 using Xunit;
@@ -22,6 +24,55 @@ namespace Infragistics.Tests {
 				Appointment = appt;
 				Bounds = rect;
 				Day = date;
+			}
+		}
+
+		class StopBrush : IGGradientBrush {
+			public readonly List<(double, float, float, float, float)> Stops = new List<(double, float, float, float, float)> ();
+
+			public override void AddColorStop (double offset, float r, float g, float b, float alpha)
+			{
+				Stops.Add ((offset, r, g, b, alpha));
+				base.AddColorStop (offset, r, g, b, alpha);
+			}
+		}
+
+		class RotatingPie : IGPieChartView {
+			public readonly List<object> Rotations = new List<object> ();
+
+			public override void RotateSliceWithIndexToAngleDurationAlignment (int index, float angle, double duration, IGPieChartSliceAlignment alignment)
+			{
+				Rotations.Add ((index, angle, duration, (int) alignment));
+				base.RotateSliceWithIndexToAngleDurationAlignment (index, angle, duration, alignment);
+			}
+
+			public override void RotateSliceWithDataPointToAngleDurationAlignment (IGDataPoint dataPoint, float angle, double duration, IGPieChartSliceAlignment alignment)
+			{
+				Rotations.Add ((dataPoint, angle, duration, (int) alignment));
+				base.RotateSliceWithDataPointToAngleDurationAlignment (dataPoint, angle, duration, alignment);
+			}
+		}
+
+		class PointGauge : IGGaugeView {
+			public override float ValueForPoint (PointF point)
+			{
+				return base.ValueForPoint (point) + point.X + point.Y / 10;
+			}
+		}
+
+		class PointLinearGauge : IGLinearGaugeView {
+			public override double ValueForPoint (PointF point)
+			{
+				return base.ValueForPoint (point) + point.X * 2;
+			}
+		}
+
+		class TapTreemapDelegate : IGTreemapViewDelegate {
+			public object Tap;
+
+			public override void NodeTapped (IGTreemapView treemapView, IGTreemapNode node, PointF point)
+			{
+				Tap = (treemapView, node, point);
 			}
 		}
 
@@ -56,6 +107,73 @@ namespace Infragistics.Tests {
 			Assert.Same (appt, del.Appointment);
 			Assert.Equal (new RectangleF (10, 20, 30, 40), del.Bounds);
 			Assert.Same (day, del.Day);
+		}
+	
+		[Fact]
+		public void PointsKeepTheirDoubleArguments ()
+		{
+			var polar = new IGPolarPoint (45.5, 2.25, "p");
+			var category = new IGCategoryPoint (9.75, "c");
+			var ohlc = new IGOHLCPoint (1.5, 0.5, 2.5, 2, "o");
+			var withVolume = new IGOHLCPoint (1.5, 0.5, 2.5, 2, 1000, "v");
+			Assert.Equal ((45.5, 2.25), (polar.AngleValue, polar.RadiusValue));
+			Assert.Equal (9.75, category.Value);
+			Assert.Equal ((1.5, 0.5, 2.5, 2.0), (ohlc.OpenValue, ohlc.LowValue, ohlc.HighValue, ohlc.CloseValue));
+			Assert.Equal (1000, withVolume.VolumeValue);
+		}
+
+		[Fact]
+		public void ColorStopReachesTheOverrideOnceAndBaseGoesThroughTheSuperclass ()
+		{
+			var brush = new StopBrush ();
+			ApiDefinition.Messaging.void_objc_msgSend_Double_float_float_float_float (brush.Handle, Selector.GetHandle ("addColorStopWithOffset:r:g:b:alpha:"), 0.25, 1, 0.5f, 0, 1);
+			Assert.Equal (new [] { (0.25, 1f, 0.5f, 0f, 1f) }, brush.Stops);
+		}
+	
+		[Fact]
+		public void FunnelPointKeepsItsValueAndOuterLabel ()
+		{
+			var point = new IGFunnelPoint (12.5, "inner", "outer");
+			Assert.Equal ((12.5, "outer"), (point.Value, point.OuterLabel));
+		}
+
+		[Fact]
+		public void PieRotationsReachTheOverridesWithTheirArguments ()
+		{
+			var pie = new RotatingPie ();
+			var point = new IGDataPoint ();
+			ApiDefinition.Messaging.void_objc_msgSend_int_float_Double_int (pie.Handle, Selector.GetHandle ("rotateSliceWithIndex:toAngle:duration:alignment:"), 2, 90.5f, 0.75, 1);
+			ApiDefinition.Messaging.void_objc_msgSend_IntPtr_float_Double_int (pie.Handle, Selector.GetHandle ("rotateSliceWithDataPoint:toAngle:duration:alignment:"), point.Handle, 45, 1.5, 0);
+			Assert.Equal (new object [] { (2, 90.5f, 0.75, 1), (point, 45f, 1.5, 0) }, pie.Rotations);
+		}
+	
+		[Fact]
+		public void GaugesAnswerValueForPointThroughTheirOverrides ()
+		{
+			var gauge = new PointGauge ();
+			var linear = new PointLinearGauge ();
+			var sel = Selector.GetHandle ("valueForPoint:");
+			Assert.Equal (7f, ApiDefinition.Messaging.float_objc_msgSend_PointF (gauge.Handle, sel, new PointF (3, 40)));
+			Assert.Equal (5.0, ApiDefinition.Messaging.Double_objc_msgSend_PointF (linear.Handle, sel, new PointF (2.5f, 0)));
+		}
+
+		[Fact]
+		public void LinearGaugeRangeKeepsItsValuesAndBrush ()
+		{
+			var brush = new IGBrush ();
+			var range = new IGLinearGaugeRange (10, 20.5, brush);
+			Assert.Equal ((10.0, 20.5), (range.StartValue, range.EndValue));
+			Assert.Same (brush, range.Brush);
+		}
+
+		[Fact]
+		public void TreemapNodeTappedReachesTheCSharpDelegate ()
+		{
+			var del = new TapTreemapDelegate ();
+			var view = new IGTreemapView ();
+			var node = new IGTreemapNode ();
+			IGTreemapViewDelegate_Extensions.NodeTapped (del, view, node, new PointF (12, 34));
+			Assert.Equal ((view, node, new PointF (12, 34)), del.Tap);
 		}
 	}
 }
