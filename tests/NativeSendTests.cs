@@ -4,6 +4,7 @@ using System.Drawing;
 using MonoTouch.ObjCRuntime;
 using Infragistics;
 using MonoTouch.Foundation;
+using MonoTouch.UIKit;
 using Xunit;
 
 namespace Infragistics.Tests {
@@ -73,6 +74,17 @@ namespace Infragistics.Tests {
 			public override void NodeTapped (IGTreemapView treemapView, IGTreemapNode node, PointF point)
 			{
 				Tap = (treemapView, node, point);
+			}
+		}
+
+		class MarkerDelegate : PrideTroViewDelegate {
+			public readonly UIView Marker = new UIView ();
+			public object Asked;
+
+			public override UIView ChartViewViewForMarkerInSeriesWithItemIndexOriginalSourceItemDisplayOptions (PrideTroView chartView, IGSeries series, NSObject item, int index, NSObject originalSourceItem, IGMarkerDisplayOptions options)
+			{
+				Asked = (chartView, series, item, index, originalSourceItem, options);
+				return Marker;
 			}
 		}
 
@@ -174,6 +186,20 @@ namespace Infragistics.Tests {
 			var node = new IGTreemapNode ();
 			IGTreemapViewDelegate_Extensions.NodeTapped (del, view, node, new PointF (12, 34));
 			Assert.Equal ((view, node, new PointF (12, 34)), del.Tap);
+		}
+	
+		[Fact]
+		public void ChartDelegateAnswersTheMarkerView ()
+		{
+			var del = new MarkerDelegate ();
+			var chart = new PrideTroView ();
+			var series = new IGLineSeries ();
+			var item = new IGCategoryPoint (4, "d");
+			var source = new NSString ("source");
+			var options = new IGMarkerDisplayOptions (NSObjectFlag.Empty);
+			var view = PrideTroViewDelegate_Extensions.ChartViewViewForMarkerInSeriesWithItemIndexOriginalSourceItemDisplayOptions (del, chart, series, item, 3, source, options);
+			Assert.Same (del.Marker, view);
+			Assert.Equal ((chart, (IGSeries) series, (NSObject) item, 3, (NSObject) source, options), del.Asked);
 		}
 	}
 }

@@ -394,21 +394,17 @@ namespace MonoTouch.ObjCRuntime {
 			return key + "s";
 		}
 
-		// The keyword of each part of an init selector: initWithKey: keeps key, and
-		// initForRow:inSection: keeps row and section.
+		// The keyword of each part of an init selector: initWithKey: keeps key,
+		// initForRow:inSection: keeps row and section, and innerLabels: keeps innerLabels.
 		static string Keyword (string part, bool first)
 		{
 			if (first)
 				part = part.Substring (4);
-			int i = 0;
-			while (i < part.Length && char.IsLower (part [i]))
-				i++;
-			if (i == part.Length)
-				return part;
-			part = part.Substring (i);
-			foreach (var prep in new [] { "With", "For", "At", "In", "Of", "And", "By" })
+			foreach (var word in new [] { "with", "for", "at", "in", "of", "and", "by", "to" }) {
+				var prep = first ? char.ToUpperInvariant (word [0]) + word.Substring (1) : word;
 				if (part.StartsWith (prep) && part.Length > prep.Length && char.IsUpper (part [prep.Length]))
 					return Lower (part.Substring (prep.Length));
+			}
 			return Lower (part);
 		}
 
@@ -475,8 +471,10 @@ namespace MonoTouch.ObjCRuntime {
 					foreach (var word in new [] { words [0], Lower (words [words.Length - 1]) })
 						if (obj.InitKeys.Contains (word) && obj.Values.TryGetValue (word, out value))
 							return Convert (value, returnType);
+					// The plural getter answers the list (addAxis: fills axes); a getter named after
+					// the last word answers it too (addFragmentSeries: fills series).
 					foreach (var entry in obj.Lists)
-						if (Plural (entry.Key) == selector)
+						if (Plural (entry.Key) == selector || Plural (Lower (System.Text.RegularExpressions.Regex.Split (entry.Key, "(?=[A-Z])").Last ())) == selector)
 							return Convert (NSArray.FromHandles (entry.Value.ToArray ()), returnType);
 					// A live mutable collection that the native object made at init: an empty one
 					// is kept on first read.
