@@ -23,5 +23,29 @@ class Program {
 		Console.WriteLine ("columns: {0}", string.Join (", ", columns.Select (c => c.FieldKey)));
 		Console.WriteLine ("rows: {0}", string.Join (", ", source.Data.Select (d => d.ToString ())));
 		Console.WriteLine ("auto-generated columns: {0}", source.AutoGenerateColumns);
+
+		// A chart with a category X axis, a numeric Y axis and a line series fed by a data
+		// source helper.
+		var chart = new PrideTroView (new RectangleF (0, 0, 320, 240));
+		var x = new IGCategoryXAxis ("quarters");
+		var y = new IGNumericYAxis ("sales");
+		var values = new NSObject [] { new NSNumber (3), new NSNumber (5), new NSNumber (8) };
+		var series = new IGLineSeries ("sales by quarter") {
+			XAxis = x,
+			YAxis = y,
+			DataSource = new IGCategorySeriesDataSourceHelper (values) {
+				Labels = new NSObject [] { new NSString ("Q1"), new NSString ("Q2"), new NSString ("Q3") },
+			},
+		};
+		chart.AddAxis (x);
+		chart.AddAxis (y);
+		chart.AddSeries (series);
+
+		Console.WriteLine ("chart axes: {0}", string.Join (", ", chart.Axes.Select (a => ((IGAxis) a).Key)));
+		foreach (IGSeries s in chart.Series) {
+			var data = (IGCategorySeriesDataSourceHelper) s.DataSource;
+			Console.WriteLine ("series {0} on {1}/{2}: {3}", s.Key, ((IGLineSeries) s).XAxis.Key, ((IGLineSeries) s).YAxis.Key,
+				string.Join (", ", data.Labels.Zip (data.Values, (l, v) => l + "=" + ((NSNumber) v).DoubleValue)));
+		}
 	}
 }
