@@ -87,10 +87,7 @@ namespace Infragistics.Tests {
 		public void FunnelChartKeepsHelperAndThemeAndAsksACSharpDataSource ()
 		{
 			var chart = new IGFunnelChartView ();
-			var helper = new IGFunnelChartViewDataSourceHelper (Numbers (500, 200, 50)) {
-				InnerLabels = Strings ("Visits", "Carts", "Orders"),
-				OuterLabels = Strings ("100%", "40%", "10%"),
-			};
+			var helper = new IGFunnelChartViewDataSourceHelper (Numbers (500, 200, 50), Strings ("Visits", "Carts", "Orders"), Strings ("100%", "40%", "10%"));
 			chart.DataSource = helper;
 			chart.Theme = new IGFunnelChartDefaultTheme ();
 
