@@ -101,7 +101,7 @@ namespace MonoTouch.Foundation {
 				if (super_handle == IntPtr.Zero)
 					super_handle = Marshal.AllocHGlobal (2 * IntPtr.Size);
 				Marshal.WriteIntPtr (super_handle, handle);
-				Marshal.WriteIntPtr (super_handle, IntPtr.Size, Host.BindingClassOf (GetType (), ClassHandle));
+				Marshal.WriteIntPtr (super_handle, IntPtr.Size, ClassHandle);
 				return super_handle;
 			}
 		}

@@ -141,11 +141,6 @@ namespace MonoTouch.ObjCRuntime {
 			}
 		}
 
-		internal static IntPtr BindingClassOf (Type type, IntPtr classHandle)
-		{
-			return classHandle;
-		}
-
 		internal static IntPtr Alloc (IntPtr classHandle, NSObject peer)
 		{
 			var obj = New (ClassOf (classHandle), null);
