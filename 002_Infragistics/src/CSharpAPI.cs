@@ -14,7 +14,6 @@ namespace Infragistics {
 	public interface IPrideTroViewDelegate : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
 	}
 
-
 	/// <summary>
     ///  The user implements this protocol to be informed of significant events in the chart control, such as
     /// checking the value that should be displayed in a tooltip, or a new tap on a series. Set the delegate

@@ -12,7 +12,6 @@ namespace Infragistics
 	public interface IIGFunnelChartThemeDefinition : MonoTouch.ObjCRuntime.INativeObject, System.IDisposable {
 	}
 
-
 	/// <summary>
 	/// Holds one native reference to a funnel-chart theme object that has no managed subclass, and
 	/// balances it with a release when disposed.

@@ -2,7 +2,6 @@
 // binding names, written from its callers. They are plain stand-in native objects; nothing is
 // drawn, since the renderer is not rebuilt.
 using System;
-using System.Drawing;
 using MonoTouch.Foundation;
 using MonoTouch.ObjCRuntime;
 
@@ -20,12 +19,6 @@ namespace MonoTouch.UIKit {
 
 		public UIView (NSObjectFlag t) : base (t) { }
 		public UIView (IntPtr handle) : base (handle) { }
-		public UIView (NSCoder coder) : base (NSObjectFlag.Empty) { }
-
-		public UIView (RectangleF frame) : base (NSObjectFlag.Empty)
-		{
-			Handle = Messaging.IntPtr_objc_msgSend_RectangleF (Handle, Selector.GetHandle ("initWithFrame:"), frame);
-		}
 	}
 
 	[Register ("UIScrollView", true)]
@@ -34,8 +27,6 @@ namespace MonoTouch.UIKit {
 		public override IntPtr ClassHandle { get { return class_ptr; } }
 		public UIScrollView (NSObjectFlag t) : base (t) { }
 		public UIScrollView (IntPtr handle) : base (handle) { }
-		public UIScrollView (NSCoder coder) : base (coder) { }
-		public UIScrollView (RectangleF frame) : base (frame) { }
 	}
 
 	[Register ("UILabel", true)]
