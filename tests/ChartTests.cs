@@ -81,6 +81,11 @@ namespace Infragistics.Tests {
 			Assert.Same (helper, ((IGLineSeries) chart.Series [0]).DataSource);
 			Assert.Equal (new [] { 3.0, 5, 8 }, helper.Values.Select (v => ((NSNumber) v).DoubleValue));
 			Assert.Equal (new [] { "Q1", "Q2", "Q3" }, helper.Labels.Select (l => l.ToString ()));
+			var sales = chart.AddSeries (new Class (typeof (IGColumnSeries)), "sales", helper, "x", "y");
+			Assert.IsType<IGColumnSeries> (sales);
+			Assert.Same (sales, chart.FindSeriesByKey ("sales"));
+			Assert.Equal ("sales", sales.Key);
+			Assert.Same (helper, sales.DataSource);
 		}
 
 		[Fact]
@@ -130,6 +135,7 @@ namespace Infragistics.Tests {
 			Assert.Equal (2, IGStackedSeriesDataSource_Extensions.NumberOfFragments (source, stack));
 			Assert.Equal ("cost", IGStackedSeriesDataSource_Extensions.GetFragment (source, stack, 1).Name);
 			Assert.Equal ((2f, "y"), (stack.RadiusX, stack.YAxis.Key));
+			Assert.Same (cost, stack.FindFragmentForName ("cost"));
 		}
 
 		[Fact]
@@ -137,7 +143,7 @@ namespace Infragistics.Tests {
 		{
 			var chart = new PrideTroView ();
 			var theme = new PrideTroThemeDefinition ();
-			var red = new IGBrush (1, 0, 0, 1);
+			var red = new IGBrush (1, 0, 0.5f, 1);
 			theme.AxisPalette = new PrideTroPaletteItem { Name = "axis", Color = red };
 			theme.SeriesPalettes.Add (new PrideTroPaletteItem { Name = "first" });
 			var legend = new IGLegend ((PrideTroLegendType) 1) { Orientation = (IGOrientation) 1 };
@@ -150,6 +156,11 @@ namespace Infragistics.Tests {
 			Assert.Equal ("first", Assert.Single (NSArray.ArrayFromHandle<PrideTroPaletteItem> (chart.Theme.SeriesPalettes.Handle)).Name);
 			Assert.Same (legend, chart.Legend);
 			Assert.Equal ((PrideTroLegendType) 1, chart.Legend.LegendType);
+			Assert.Equal ((1f, 0f, 0.5f, 1f), (red.Red, red.Green, red.Blue, red.Alpha));
+			var dark = PrideTroDefaultThemes.IGThemeDark ();
+			chart.Theme = dark;
+			Assert.NotNull (dark);
+			Assert.Same (dark, chart.Theme);
 		}
 
 		[Fact]

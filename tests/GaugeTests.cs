@@ -76,6 +76,11 @@ namespace Infragistics.Tests {
 			Assert.Equal (8000f, ((IGGaugeRange) ranges [1]).EndValue);
 			Assert.Equal ("radial", NativeName (gauge.Theme));
 			Assert.Same (del, gauge.Delegate);
+			var mid = new IGGaugeRange ();
+			gauge.InsertRange (mid, 1);
+			Assert.Equal (new NSObject [] { low, mid, red }, gauge.Ranges);
+			gauge.ClearRanges ();
+			Assert.Empty (gauge.Ranges);
 		}
 
 		[Fact]
@@ -94,6 +99,11 @@ namespace Infragistics.Tests {
 			Assert.Equal (20.0, ((IGLinearGaugeRange) gauge.Ranges [1]).StartValue);
 			Assert.Equal ("linear", NativeName (gauge.Theme));
 			Assert.Equal ("12.5 cm", ((IIGLinearGaugeViewDelegate) gauge.Delegate).ResolveFormatString (gauge, 12.5));
+			var mild = new IGLinearGaugeRange ();
+			gauge.InsertRange (mild, 0);
+			Assert.Equal (new NSObject [] { mild, cold, warm }, gauge.Ranges);
+			gauge.ClearRanges ();
+			Assert.Empty (gauge.Ranges);
 		}
 
 		[Fact]
@@ -112,6 +122,11 @@ namespace Infragistics.Tests {
 			Assert.Equal (new NSObject [] { poor, good }, graph.Ranges);
 			Assert.Equal ("bullet", NativeName (graph.Theme));
 			Assert.Equal ("85 %", ((IIGBulletGraphViewDelegate) graph.Delegate).ResolveFormatString (graph, 85));
+			var fair = new IGLinearGaugeRange ();
+			graph.InsertRange (fair, 1);
+			Assert.Equal (new NSObject [] { poor, fair, good }, graph.Ranges);
+			graph.ClearRanges ();
+			Assert.Empty (graph.Ranges);
 		}
 
 		[Fact]

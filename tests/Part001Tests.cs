@@ -88,6 +88,9 @@ namespace Infragistics.Tests {
 			grid.Theme = new StripedTheme ();
 			grid.Strings = new PlainStrings ();
 			var path = new IGRowPath ();
+			var column = new IGGridViewValueColumnDefinition ("Name");
+			var width = IGColumnWidth.CreatePercentColumnWidth (0.25f, 40);
+			column.Width = width;
 
 			var separator = IGGridViewThemeDefinition_Extensions.ResolveRowSeparatorView (grid.Theme, path);
 			var placeholder = NSString.FromHandle (Messaging.IntPtr_objc_msgSend (grid.Strings.Handle, Selector.GetHandle ("filterPlaceholderText")));
@@ -96,6 +99,8 @@ namespace Infragistics.Tests {
 			Assert.Same (theme.Separator, separator);
 			Assert.Same (path, theme.AskedFor);
 			Assert.Equal ("Search", placeholder);
+			Assert.NotNull (width);
+			Assert.Same (width, column.Width);
 		}
 
 		class Agenda : IGCalendarAppointmentDataSource {
@@ -148,6 +153,8 @@ namespace Infragistics.Tests {
 
 			Assert.Equal (0.75f, view.Progress);
 			Assert.Same (tint, view.ProgressTintColor);
+			view.SetProgress (0.6f, true);
+			Assert.Equal (0.6f, view.Progress);
 		}
 
 		class TapRecorder : IGLabelDelegate {

@@ -73,6 +73,10 @@ namespace Infragistics.Tests {
 			Assert.Equal (new [] { 40.0, 35, 25 }, source.Values.Cast<NSNumber> ().Select (n => n.DoubleValue));
 			Assert.Equal (new [] { "Rent", "Food", "Travel" }, source.Labels.Select (l => l.ToString ()));
 			Assert.Same (theme, chart.Theme);
+			var gradient = IGPieChartGradientThemes.FinanceTheme1 ();
+			chart.Theme = gradient;
+			Assert.NotNull (gradient);
+			Assert.Same (gradient, chart.Theme);
 
 			// The chart asks its delegate for a slice's label.
 			var slice = new IGPieSliceInfo ();

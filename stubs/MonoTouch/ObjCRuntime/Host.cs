@@ -2,8 +2,9 @@
 // machine. Classes, selectors and objects are stand-in handles. Every message send reaches
 // Host.Send: a managed override exported by a type outside the binding is invoked (how the
 // native controls call delegates, data sources and definitions written in C#); otherwise the
-// stand-in native object answers: init keeps its arguments, setters keep values, add/remove
-// keep lists, and anything else is kept as the selector's last call and answers zero.
+// stand-in native object answers: init and class factories keep their arguments, setters keep
+// values, add/insert/remove/clear keep lists, finds search them, and anything else is kept as the
+// selector's last call and answers zero.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -395,7 +396,7 @@ namespace MonoTouch.ObjCRuntime {
 		{
 			if (first)
 				part = part.Substring (4);
-			foreach (var word in new [] { "with", "for", "at", "in", "of", "and", "by", "to" }) {
+			foreach (var word in new [] { "with", "for", "at", "in", "of", "and", "by", "to", "using" }) {
 				var prep = first ? char.ToUpperInvariant (word [0]) + word.Substring (1) : word;
 				if (part.StartsWith (prep) && part.Length > prep.Length && char.IsUpper (part [prep.Length]))
 					return Lower (part.Substring (prep.Length));
@@ -427,8 +428,67 @@ namespace MonoTouch.ObjCRuntime {
 					}
 					return Convert (receiver, returnType);
 				}
-				if (args.Length == 1 && parts.Length == 2 && selector.StartsWith ("set") && selector.Length > 4 && char.IsUpper (selector [3])) {
+				// A class's convenience constructor (pathForRow:inSection: beside
+				// initForRow:inSection:) makes a new object through the matching init.
+				if (classes.ContainsKey (receiver)) {
+					var init = "init" + System.Text.RegularExpressions.Regex.Replace (selector, "^[a-z]+", "");
+					var type = DescribingType (receiver, out _);
+					if (type != null && FindExport (type, init, true) is ConstructorInfo) {
+						var made = New (ClassOf (receiver), null).Handle;
+						return Convert (Answer (made, init, typeof (IntPtr), args), returnType);
+					}
+					// Any other class factory (DefaultTheme, CreateWithFixedWidth:andMinWidth:)
+					// makes an object of the class registered for its return type, keeping the
+					// arguments as an init does (fixedWidth, minWidth).
+					if (type != null && FindExport (type, selector, false) is MethodInfo factory && typeof (NSObject).IsAssignableFrom (factory.ReturnType)) {
+						var name = factory.ReturnType.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? factory.ReturnType.FullName;
+						var made = New (GetClass (name), null).Handle;
+						init = "init" + System.Text.RegularExpressions.Regex.Replace (selector, "^[A-Za-z][a-z]*", "");
+						return Convert (Answer (made, init, typeof (IntPtr), args), returnType);
+					}
+				}
+				// setFoo: and setFoo:animated: keep foo.
+				if (args.Length == parts.Length - 1 && (parts.Length == 2 || (parts.Length == 3 && parts [1] == "animated")) && selector.StartsWith ("set") && selector.Length > 4 && char.IsUpper (selector [3])) {
 					Keep (obj, Lower (parts [0].Substring (3)), args [0]);
+					return Convert (null, returnType);
+				}
+				// addSeriesForType:usingKey:... makes an object of the class it is handed, keeps the
+				// other arguments as an init does (key, dataSource) and adds it to the list that
+				// the selector's last noun names (series).
+				if (args.Length > 1 && selector.StartsWith ("add") && args [0] is IntPtr cls && classes.ContainsKey (cls)) {
+					var noun = System.Text.RegularExpressions.Regex.Split (parts [0].Substring (3).Split ("For") [0], "(?=[A-Z])").Last ();
+					var made = New (ClassOf (cls), null);
+					for (int i = 1; i < args.Length && i < parts.Length - 1; i++) {
+						var key = Keyword (parts [i], false);
+						Keep (made, key, args [i]);
+						made.InitKeys.Add (key);
+					}
+					if (!obj.Lists.TryGetValue (Lower (noun), out var list))
+						obj.Lists [Lower (noun)] = list = new List<IntPtr> ();
+					list.Add (made.Handle);
+					return Convert (made.Handle, returnType);
+				}
+				// insertFoo:atIndex: inserts into the list that addFoo: fills.
+				var insert = System.Text.RegularExpressions.Regex.Match (selector, "^insert([A-Z][A-Za-z]*):atIndex:$");
+				if (args.Length == 2 && insert.Success) {
+					var key = Lower (insert.Groups [1].Value);
+					if (!obj.Lists.TryGetValue (key, out var list))
+						obj.Lists [key] = list = new List<IntPtr> ();
+					var item = (IntPtr) Convert (args [0], typeof (IntPtr));
+					list.Insert (System.Convert.ToInt32 (args [1]), item);
+					Retain (item);
+					return Convert (null, returnType);
+				}
+				// clearFoos and removeAllFoo empty that list, releasing what it drops.
+				var clear = System.Text.RegularExpressions.Regex.Match (selector, "^(clear|removeAll)([A-Z][A-Za-z]*)$");
+				if (args.Length == 0 && clear.Success) {
+					var name = Lower (clear.Groups [2].Value);
+					foreach (var entry in obj.Lists)
+						if (entry.Key == name || Plural (entry.Key) == name) {
+							foreach (var item in entry.Value)
+								Release (item);
+							entry.Value.Clear ();
+						}
 					return Convert (null, returnType);
 				}
 				if (args.Length == 1 && parts.Length == 2 && selector.StartsWith ("add") && selector.Length > 4 && char.IsUpper (selector [3])) {
@@ -446,13 +506,17 @@ namespace MonoTouch.ObjCRuntime {
 						Release (item);
 					return Convert (null, returnType);
 				}
-				if (args.Length == 1 && selector.StartsWith ("find") && selector.EndsWith ("ByKey:")) {
-					var key = Lower (selector.Substring (4, selector.Length - 10));
+				// findAxisByKey:, findFragmentForName:: the item, in the list whose name begins
+				// with the item's, whose kept field equals the argument.
+				var find = System.Text.RegularExpressions.Regex.Match (selector, "^find([A-Z][A-Za-z]*?)(By|For)([A-Z][A-Za-z]*):$");
+				if (args.Length == 1 && find.Success) {
+					var field = Lower (find.Groups [3].Value);
 					var wanted = NSString.FromHandle ((IntPtr) args [0]);
-					if (obj.Lists.TryGetValue (key, out var list))
-						foreach (var item in list)
-							if (Get (item) is NativeObject o && o.Values.TryGetValue ("key", out var k) && k is IntPtr kh && NSString.FromHandle (kh) == wanted)
-								return Convert (item, returnType);
+					foreach (var entry in obj.Lists)
+						if (entry.Key.StartsWith (Lower (find.Groups [1].Value)))
+							foreach (var item in entry.Value)
+								if (Get (item) is NativeObject o && o.Values.TryGetValue (field, out var k) && k is IntPtr kh && NSString.FromHandle (kh) == wanted)
+									return Convert (item, returnType);
 					return Convert (null, returnType);
 				}
 				if (args.Length == 0) {
@@ -480,17 +544,12 @@ namespace MonoTouch.ObjCRuntime {
 						Release (array);
 						return Convert (array, returnType);
 					}
+					// An init keyword of one letter answers the getter its name begins
+					// (initWithR: keeps r, which red answers).
+					foreach (var key in obj.InitKeys)
+						if (key.Length == 1 && selector.StartsWith (key) && obj.Values.TryGetValue (key, out value))
+							return Convert (value, returnType);
 					return Convert (null, returnType);
-				}
-				// A class's convenience constructor (pathForRow:inSection: beside
-				// initForRow:inSection:) makes a new object through the matching init.
-				if (classes.ContainsKey (receiver)) {
-					var init = "init" + System.Text.RegularExpressions.Regex.Replace (selector, "^[a-z]+", "");
-					var type = DescribingType (receiver, out _);
-					if (type != null && FindExport (type, init, true) is ConstructorInfo) {
-						var made = New (ClassOf (receiver), null).Handle;
-						return Convert (Answer (made, init, typeof (IntPtr), args), returnType);
-					}
 				}
 				obj.LastCalls [selector] = args;
 				return Convert (null, returnType);
