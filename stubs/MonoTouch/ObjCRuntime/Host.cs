@@ -413,6 +413,24 @@ namespace MonoTouch.ObjCRuntime {
 			obj.Values [key] = value;
 		}
 
+		// Keeps the arguments under the keywords of the selector's parts, from the given part on.
+		static void KeepArguments (NativeObject obj, string [] parts, object [] args, int from)
+		{
+			for (int i = from; i < args.Length && i < parts.Length - 1; i++) {
+				var key = Keyword (parts [i], i == 0);
+				Keep (obj, key, args [i]);
+				obj.InitKeys.Add (key);
+			}
+		}
+
+		// The list kept under a key, made empty on first use.
+		static List<IntPtr> List (NativeObject obj, string key)
+		{
+			if (!obj.Lists.TryGetValue (key, out var list))
+				obj.Lists [key] = list = new List<IntPtr> ();
+			return list;
+		}
+
 		static object Answer (IntPtr receiver, string selector, Type returnType, object [] args)
 		{
 			var obj = Get (receiver);
@@ -421,11 +439,7 @@ namespace MonoTouch.ObjCRuntime {
 			var parts = selector.Split (':');
 			lock (obj) {
 				if (selector.StartsWith ("init") && !classes.ContainsKey (receiver)) {
-					for (int i = 0; i < args.Length && i < parts.Length - 1; i++) {
-						var key = Keyword (parts [i], i == 0);
-						Keep (obj, key, args [i]);
-						obj.InitKeys.Add (key);
-					}
+					KeepArguments (obj, parts, args, 0);
 					return Convert (receiver, returnType);
 				}
 				// A class's convenience constructor (pathForRow:inSection: beside
@@ -458,24 +472,15 @@ namespace MonoTouch.ObjCRuntime {
 				if (args.Length > 1 && selector.StartsWith ("add") && args [0] is IntPtr cls && classes.ContainsKey (cls)) {
 					var noun = System.Text.RegularExpressions.Regex.Split (parts [0].Substring (3).Split ("For") [0], "(?=[A-Z])").Last ();
 					var made = New (ClassOf (cls), null);
-					for (int i = 1; i < args.Length && i < parts.Length - 1; i++) {
-						var key = Keyword (parts [i], false);
-						Keep (made, key, args [i]);
-						made.InitKeys.Add (key);
-					}
-					if (!obj.Lists.TryGetValue (Lower (noun), out var list))
-						obj.Lists [Lower (noun)] = list = new List<IntPtr> ();
-					list.Add (made.Handle);
+					KeepArguments (made, parts, args, 1);
+					List (obj, Lower (noun)).Add (made.Handle);
 					return Convert (made.Handle, returnType);
 				}
 				// insertFoo:atIndex: inserts into the list that addFoo: fills.
 				var insert = System.Text.RegularExpressions.Regex.Match (selector, "^insert([A-Z][A-Za-z]*):atIndex:$");
 				if (args.Length == 2 && insert.Success) {
-					var key = Lower (insert.Groups [1].Value);
-					if (!obj.Lists.TryGetValue (key, out var list))
-						obj.Lists [key] = list = new List<IntPtr> ();
 					var item = (IntPtr) Convert (args [0], typeof (IntPtr));
-					list.Insert (System.Convert.ToInt32 (args [1]), item);
+					List (obj, Lower (insert.Groups [1].Value)).Insert (System.Convert.ToInt32 (args [1]), item);
 					Retain (item);
 					return Convert (null, returnType);
 				}
@@ -492,12 +497,9 @@ namespace MonoTouch.ObjCRuntime {
 					return Convert (null, returnType);
 				}
 				if (args.Length == 1 && parts.Length == 2 && selector.StartsWith ("add") && selector.Length > 4 && char.IsUpper (selector [3])) {
-					var key = Lower (parts [0].Substring (3));
-					if (!obj.Lists.TryGetValue (key, out var list))
-						obj.Lists [key] = list = new List<IntPtr> ();
 					var item = (IntPtr) Convert (args [0], typeof (IntPtr));
 					Retain (item);
-					list.Add (item);
+					List (obj, Lower (parts [0].Substring (3))).Add (item);
 					return Convert (null, returnType);
 				}
 				if (args.Length == 1 && parts.Length == 2 && selector.StartsWith ("remove") && selector.Length > 7 && char.IsUpper (selector [6])) {
