@@ -54,12 +54,12 @@ namespace Infragistics
 	[BaseType (typeof(NSObject))]
 	interface IGPieSliceInfo {
 		// @property (assign, getter = isSelected, nonatomic) BOOL selected;
-		[Export ("isSelected")]
-		bool IsSelected { get; set; }
+		[Export ("selected")]
+		bool IsSelected { [Bind ("isSelected")] get; set; }
 
 		// @property (assign, getter = isExploded, nonatomic) BOOL exploded;
-		[Export ("isExploded")]
-		bool IsExploded { get; set; }
+		[Export ("exploded")]
+		bool IsExploded { [Bind ("isExploded")] get; set; }
 
 		// @property (readonly, assign, getter = isOthersCategory, nonatomic) BOOL othersCategory;
 		[Export ("isOthersCategory")]
