@@ -158,6 +158,18 @@ namespace Infragistics
         /// </summary>
         static readonly IntPtr class_ptr = MonoTouch.ObjCRuntime.Class.GetHandle ("IGTreemapViewTheme1");
 
+        IntPtr GetValue (string selector)
+        {
+            IntPtr sel = MonoTouch.ObjCRuntime.Selector.GetHandle (selector);
+            return IsDirectBinding ? Messaging.IntPtr_objc_msgSend (Handle, sel) : Messaging.IntPtr_objc_msgSendSuper (SuperHandle, sel);
+        }
+
+        public override NSObject[] Brushes { get { return NSArray.ArrayFromHandle<NSObject> (GetValue ("brushes")); } }
+        public override NSObject[] Outlines { get { return NSArray.ArrayFromHandle<NSObject> (GetValue ("outlines")); } }
+        public override UIFont Font { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject (GetValue ("font")) as UIFont; } }
+        public override IGBrush FontBrush { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject (GetValue ("fontBrush")) as IGBrush; } }
+        public override string Name { get { return NSString.FromHandle (GetValue ("name")); } }
+
         public override IntPtr ClassHandle { get { return class_ptr; } }
 
         [EditorBrowsable (EditorBrowsableState.Advanced)]
@@ -202,6 +214,18 @@ namespace Infragistics
     {
         static readonly IntPtr class_ptr = MonoTouch.ObjCRuntime.Class.GetHandle ("IGTreemapViewTheme2");
 
+        IntPtr GetValue (string selector)
+        {
+            IntPtr sel = MonoTouch.ObjCRuntime.Selector.GetHandle (selector);
+            return IsDirectBinding ? Messaging.IntPtr_objc_msgSend (Handle, sel) : Messaging.IntPtr_objc_msgSendSuper (SuperHandle, sel);
+        }
+
+        public override NSObject[] Brushes { get { return NSArray.ArrayFromHandle<NSObject> (GetValue ("brushes")); } }
+        public override NSObject[] Outlines { get { return NSArray.ArrayFromHandle<NSObject> (GetValue ("outlines")); } }
+        public override UIFont Font { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject (GetValue ("font")) as UIFont; } }
+        public override IGBrush FontBrush { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject (GetValue ("fontBrush")) as IGBrush; } }
+        public override string Name { get { return NSString.FromHandle (GetValue ("name")); } }
+
         public override IntPtr ClassHandle { get { return class_ptr; } }
 
         [EditorBrowsable (EditorBrowsableState.Advanced)]
@@ -245,6 +269,18 @@ namespace Infragistics
     public class IGTreemapViewTheme3 : IGTreemapThemeDefinition
     {
         static readonly IntPtr class_ptr = MonoTouch.ObjCRuntime.Class.GetHandle ("IGTreemapViewTheme3");
+
+        IntPtr GetValue (string selector)
+        {
+            IntPtr sel = MonoTouch.ObjCRuntime.Selector.GetHandle (selector);
+            return IsDirectBinding ? Messaging.IntPtr_objc_msgSend (Handle, sel) : Messaging.IntPtr_objc_msgSendSuper (SuperHandle, sel);
+        }
+
+        public override NSObject[] Brushes { get { return NSArray.ArrayFromHandle<NSObject> (GetValue ("brushes")); } }
+        public override NSObject[] Outlines { get { return NSArray.ArrayFromHandle<NSObject> (GetValue ("outlines")); } }
+        public override UIFont Font { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject (GetValue ("font")) as UIFont; } }
+        public override IGBrush FontBrush { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject (GetValue ("fontBrush")) as IGBrush; } }
+        public override string Name { get { return NSString.FromHandle (GetValue ("name")); } }
 
         public override IntPtr ClassHandle { get { return class_ptr; } }
 
