@@ -85,6 +85,14 @@ namespace Infragistics.Tests {
 			NSString.ReleaseNative (label);
 			Assert.Equal ("Rent (pie)", NSString.FromHandle (answer));
 			Assert.Same (slice, del.Item);
+
+			// Selected and exploded from C#, then put back by the chart through the native setters.
+			slice.IsSelected = true;
+			slice.IsExploded = true;
+			Messaging.void_objc_msgSend_bool (slice.Handle, Selector.GetHandle ("setSelected:"), false);
+			Messaging.void_objc_msgSend_bool (slice.Handle, Selector.GetHandle ("setExploded:"), false);
+			Assert.False (slice.IsSelected);
+			Assert.False (slice.IsExploded);
 		}
 
 		[Fact]

@@ -24,12 +24,12 @@ namespace Infragistics
 		/// Selector handles are resolved once and cached, so property access does no string lookup.
 		/// </summary>
 		private static readonly IntPtr selIsSelectedHandle = Selector.GetHandle (selIsSelected);
-		private const string selSetIsSelected_ = "setIsSelected:";
-		private static readonly IntPtr selSetIsSelected_Handle = Selector.GetHandle (selSetIsSelected_);
+		private const string selSetSelected_ = "setSelected:";
+		private static readonly IntPtr selSetSelected_Handle = Selector.GetHandle (selSetSelected_);
 		private const string selIsExploded = "isExploded";
 		private static readonly IntPtr selIsExplodedHandle = Selector.GetHandle (selIsExploded);
-		private const string selSetIsExploded_ = "setIsExploded:";
-		private static readonly IntPtr selSetIsExploded_Handle = Selector.GetHandle (selSetIsExploded_);
+		private const string selSetExploded_ = "setExploded:";
+		private static readonly IntPtr selSetExploded_Handle = Selector.GetHandle (selSetExploded_);
 		private const string selIsOthersCategory = "isOthersCategory";
 		private static readonly IntPtr selIsOthersCategoryHandle = Selector.GetHandle (selIsOthersCategory);
 		private const string selItem = "item";
@@ -91,12 +91,12 @@ namespace Infragistics
 					return Messaging.bool_objc_msgSendSuper (this.SuperHandle, selIsSelectedHandle);
 				}
 			}
-			[Export ("setIsSelected:")]
+			[Export ("setSelected:")]
 			set {
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_bool (this.Handle, selSetIsSelected_Handle, value);
+					Messaging.void_objc_msgSend_bool (this.Handle, selSetSelected_Handle, value);
 				} else {
-					Messaging.void_objc_msgSendSuper_bool (this.SuperHandle, selSetIsSelected_Handle, value);
+					Messaging.void_objc_msgSendSuper_bool (this.SuperHandle, selSetSelected_Handle, value);
 				}
 			}
 		}
@@ -110,12 +110,12 @@ namespace Infragistics
 					return Messaging.bool_objc_msgSendSuper (this.SuperHandle, selIsExplodedHandle);
 				}
 			}
-			[Export ("setIsExploded:")]
+			[Export ("setExploded:")]
 			set {
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_bool (this.Handle, selSetIsExploded_Handle, value);
+					Messaging.void_objc_msgSend_bool (this.Handle, selSetExploded_Handle, value);
 				} else {
-					Messaging.void_objc_msgSendSuper_bool (this.SuperHandle, selSetIsExploded_Handle, value);
+					Messaging.void_objc_msgSendSuper_bool (this.SuperHandle, selSetExploded_Handle, value);
 				}
 			}
 		}
