@@ -96,6 +96,9 @@ namespace Infragistics.Tests {
 			Assert.Equal ("Weight", treemap.ColorMapper.PropertyPath);
 			Assert.Equal (50f, treemap.ColorMapper.Maximum);
 			Assert.Same (theme, treemap.Theme);
+			// A ready-made theme's values are its native object's; this one holds none.
+			Assert.Null (theme.Brushes);
+			Assert.Null (theme.Name);
 		}
 
 		[Fact]
