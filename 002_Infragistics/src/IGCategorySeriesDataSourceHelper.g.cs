@@ -8,7 +8,7 @@ namespace Infragistics
 	// @interface IGCategorySeriesDataSourceHelper : IGSeriesDataSourceHelper
 	/// <summary>
 	/// Serves a category series from an array of values, or from data objects and a value path;
-	/// generated from PrideTro.4.cs.
+	/// generated from SeriesDataSourceHelpersApiDefinition.cs.
 	/// </summary>
 	[Register ("IGCategorySeriesDataSourceHelper", true)]
 	public class IGCategorySeriesDataSourceHelper : IGSeriesDataSourceHelper

@@ -8,7 +8,7 @@ namespace Infragistics
 {
 	// @interface IGSeries : NSObject <NSCoding>
 	/// <summary>
-	/// Base of every chart series, generated from ApiDefinition.5.cs (the current definition).
+	/// Base of every chart series, generated from SeriesApiDefinition.cs (the current definition).
 	/// </summary>
 	[Register ("IGSeries", true)]
 	public class IGSeries : NSObject

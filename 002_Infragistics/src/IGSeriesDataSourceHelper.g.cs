@@ -7,7 +7,7 @@ namespace Infragistics
 {
 	// @interface IGSeriesDataSourceHelper : IGSeriesDataSource
 	/// <summary>
-	/// Base of the series data source helpers, generated from PrideTro.4.cs: a native data source
+	/// Base of the series data source helpers, generated from SeriesDataSourceHelpersApiDefinition.cs: a native data source
 	/// that serves a series from arrays, so no C# data source is needed.
 	/// </summary>
 	[Register ("IGSeriesDataSourceHelper", true)]

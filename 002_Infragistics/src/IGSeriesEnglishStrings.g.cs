@@ -6,7 +6,7 @@ using MonoTouch.ObjCRuntime;
 namespace Infragistics
 {
 	/// <summary>
-	/// The native English strings of a series (ApiDefinition.2.cs); it adds no members to
+	/// The native English strings of a series (SeriesStringsAndFunnelApiDefinition.cs); it adds no members to
 	/// IGSeriesStringsDefinition. Set it as IGSeries.Strings.
 	/// </summary>
 	[Register ("IGSeriesEnglishStrings", true)]

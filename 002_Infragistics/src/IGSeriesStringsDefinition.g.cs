@@ -6,7 +6,7 @@ using MonoTouch.ObjCRuntime;
 namespace Infragistics
 {
 	/// <summary>
-	/// A model class for the native strings protocol of a series (ApiDefinition.2.cs): a C#
+	/// A model class for the native strings protocol of a series (SeriesStringsAndFunnelApiDefinition.cs): a C#
 	/// subclass overrides DefaultItemText, and the chart asks it for that text.
 	/// </summary>
 	[Model]
