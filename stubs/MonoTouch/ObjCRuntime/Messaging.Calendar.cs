@@ -1,4 +1,4 @@
-// Stand-in for the host: a typed message send of MonoTouch.ObjCRuntime.Messaging that the part-001
+// Stand-in for the host: a typed message send of MonoTouch.ObjCRuntime.Messaging that the
 // tests use to play the calendar asking a data source for appointments
 // (calendarView:appointmentsForStart:end:ofType:). Like the others, it hands its receiver,
 // selector and arguments to the one dispatcher, Host.Send.
