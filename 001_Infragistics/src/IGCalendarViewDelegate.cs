@@ -258,7 +258,7 @@ namespace Infragistics
 		/// <summary>
 		/// Raw native pointer. IntPtr.Zero marks a wrapper that has already been released.
 		/// </summary>
-		private IntPtr d;
+		private IntPtr handle;
 		/// <summary>
 		/// Defaults to "not owned", so the constructor below takes its own retain.
 		/// </summary>
@@ -308,7 +308,7 @@ namespace Infragistics
 		/// <summary>
 		/// Settable, so the constructor and Dispose can update the stored pointer.
 		/// </summary>
-		public IntPtr Handle { get { return d; } set { d = value; } }
+		public IntPtr Handle { get { return handle; } set { handle = value; } }
 	}
 	
 	#endregion

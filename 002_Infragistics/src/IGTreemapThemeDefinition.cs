@@ -23,14 +23,14 @@ namespace Infragistics
 	internal sealed class IGTreemapThemeDefinitionWrapper : IIGTreemapThemeDefinition, INativeObject, IDisposable {
 		public IntPtr Handle {
 			get {
-				return o;
+				return handle;
 			}
 			set {
-				o = value;
+				handle = value;
 			}
 		}
 		#region private
-		IntPtr o;
+		IntPtr handle;
 
 		[Preserve (Conditional = true)]
 		public IGTreemapThemeDefinitionWrapper (IntPtr handle, bool owns) {

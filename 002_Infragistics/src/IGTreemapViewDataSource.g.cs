@@ -19,11 +19,11 @@ namespace Infragistics
 	}
 
 	internal sealed class IGTreemapViewDataSourceWrapper : IIGTreemapViewDataSource, INativeObject, IDisposable {
-		IntPtr p;
+		IntPtr handle;
 
 		public IntPtr Handle {
-			get { return p; }
-			set { p = value; }
+			get { return handle; }
+			set { handle = value; }
 		}
 
 		public IGTreemapViewDataSourceWrapper (IntPtr handle) : this (handle, false)

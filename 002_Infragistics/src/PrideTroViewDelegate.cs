@@ -174,8 +174,8 @@ namespace Infragistics {
     internal sealed class PrideTroViewDelegateWrapper : IPrideTroViewDelegate
 	{
         public IntPtr Handle {
-			get { return d; }
-			set { d = value; }
+			get { return handle; }
+			set { handle = value; }
 		}
 
 		public PrideTroViewDelegateWrapper (IntPtr handle) : this (handle, false)
@@ -219,7 +219,7 @@ namespace Infragistics {
 			// suppressed.
 			GC.SuppressFinalize (this);
 		}
-		IntPtr d;
+		IntPtr handle;
 	}
 
     /// <summary>
