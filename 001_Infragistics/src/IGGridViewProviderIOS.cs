@@ -42,11 +42,9 @@ namespace Infragistics {
 		{
 			IsDirectBinding = (this.GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly);
 			if (IsDirectBinding) {
-				// The coder is cast to NSObject before its handle is read, so a null coder fails
-				// here with a NullReferenceException rather than an ArgumentNullException.
-				Handle = global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, global::MonoTouch.ObjCRuntime.Selector.InitWithCoder, ((global::MonoTouch.Foundation.NSObject)coder).Handle);
+				Handle = global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, global::MonoTouch.ObjCRuntime.Selector.InitWithCoder, coder.Handle);
 			} else {
-				Handle = global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, global::MonoTouch.ObjCRuntime.Selector.InitWithCoder, ((global::MonoTouch.Foundation.NSObject)coder).Handle);
+				Handle = global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, global::MonoTouch.ObjCRuntime.Selector.InitWithCoder, coder.Handle);
 			}
 		}
 
@@ -369,9 +367,9 @@ namespace Infragistics {
 		{
 			IsDirectBinding = (this.GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly);
 			if (IsDirectBinding) {
-				Handle = global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, global::MonoTouch.ObjCRuntime.Selector.InitWithCoder, ((global::MonoTouch.Foundation.NSObject)coder).Handle);
+				Handle = global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, global::MonoTouch.ObjCRuntime.Selector.InitWithCoder, coder.Handle);
 			} else {
-				Handle = global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, global::MonoTouch.ObjCRuntime.Selector.InitWithCoder, ((global::MonoTouch.Foundation.NSObject)coder).Handle);
+				Handle = global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, global::MonoTouch.ObjCRuntime.Selector.InitWithCoder, coder.Handle);
 			}
 		}
 
@@ -452,9 +450,9 @@ namespace Infragistics {
 		{
 			IsDirectBinding = (this.GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly);
 			if (IsDirectBinding) {
-				Handle = global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, global::MonoTouch.ObjCRuntime.Selector.InitWithCoder, ((global::MonoTouch.Foundation.NSObject)coder).Handle);
+				Handle = global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, global::MonoTouch.ObjCRuntime.Selector.InitWithCoder, coder.Handle);
 			} else {
-				Handle = global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, global::MonoTouch.ObjCRuntime.Selector.InitWithCoder, ((global::MonoTouch.Foundation.NSObject)coder).Handle);
+				Handle = global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, global::MonoTouch.ObjCRuntime.Selector.InitWithCoder, coder.Handle);
 			}
 		}
 
@@ -497,8 +495,8 @@ namespace Infragistics {
 	/// holds one native reference for its whole lifetime.
 	/// </summary>
 	sealed class IGGridViewDataSourceHelperLoadMoreDelegateWrapper : Infragistics.IIGGridViewDataSourceHelperLoadMoreDelegate {
-		IntPtr  g;
-		public IntPtr  Handle { get  { return  g; }  set  { g = value; }  }
+		IntPtr  handle;
+		public IntPtr  Handle { get  { return  handle; }  set  { handle = value; }  }
 		/// <summary>
 		/// The single-argument form assumes the handle is borrowed, so the wrapper takes its own
 		/// retain.

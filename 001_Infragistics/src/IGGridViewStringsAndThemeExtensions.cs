@@ -118,23 +118,22 @@ namespace Infragistics
             // dereferenced.
             if (path == null)
                 throw new ArgumentNullException ("path");
-            // The theme may be any managed type implementing the interface. The cast to
-            // INativeObject gets the receiver handle, and the returned view pointer is mapped to a
-            // managed UIView.
-            return Runtime.GetNSObject<MonoTouch.UIKit.UIView> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (((INativeObject) This).Handle, Selector.GetHandle ("viewForRowSeparatorAtPath:"), path.Handle));
+            // The theme may be any managed type implementing the interface. The returned view
+            // pointer is mapped to a managed UIView.
+            return Runtime.GetNSObject<MonoTouch.UIKit.UIView> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("viewForRowSeparatorAtPath:"), path.Handle));
         }
 
         public static MonoTouch.UIKit.UIView ResolveRowBackgroundView (this IIGGridViewThemeDefinition This, IGRowPath path)
         {
             if (path == null)
                 throw new ArgumentNullException ("path");
-            return Runtime.GetNSObject<MonoTouch.UIKit.UIView> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (((INativeObject) This).Handle, Selector.GetHandle ("viewForRowBackgroundAtPath:"), path.Handle));
+            return Runtime.GetNSObject<MonoTouch.UIKit.UIView> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("viewForRowBackgroundAtPath:"), path.Handle));
         }
 
         public static MonoTouch.UIKit.UIView ResolveSelectedCellView (this IIGGridViewThemeDefinition This)
         {
             // This selector takes no argument, so there is no null check.
-            return Runtime.GetNSObject<MonoTouch.UIKit.UIView> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (((INativeObject) This).Handle, Selector.GetHandle ("viewForSelectedCell")));
+            return Runtime.GetNSObject<MonoTouch.UIKit.UIView> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (This.Handle, Selector.GetHandle ("viewForSelectedCell")));
         }
     }
 

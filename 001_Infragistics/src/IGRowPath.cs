@@ -61,12 +61,10 @@ namespace Infragistics
 		public IGRowPath(NSCoder coder) : base(NSObjectFlag.Empty)
 		{
 			IsDirectBinding = GetType().Assembly == ApiDefinition.Messaging.this_assembly;
-			// Reading the handle here means a null coder throws before any native call is made.
-			IntPtr coderHandle = coder.Handle;
 			if (IsDirectBinding)
-				Handle = Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.InitWithCoder, coderHandle);
+				Handle = Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.InitWithCoder, coder.Handle);
 			else
-				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.InitWithCoder, coderHandle);
+				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.InitWithCoder, coder.Handle);
 		}
 
 		/// <summary>
@@ -134,9 +132,8 @@ namespace Infragistics
 		{
 			// Sent to the class rather than an instance, so the direct-binding flag plays no part
 			// here.
-			IntPtr result = Messaging.IntPtr_objc_msgSend_int_int(class_ptr, selPathForRowInSectionHandle, row, section);
 			// Reuses the managed wrapper when one already exists for this native pointer.
-			return Runtime.GetNSObject<IGRowPath>(result);
+			return Runtime.GetNSObject<IGRowPath>(Messaging.IntPtr_objc_msgSend_int_int(class_ptr, selPathForRowInSectionHandle, row, section));
 		}
 	}
 }
