@@ -97,10 +97,10 @@ namespace MonoTouch.Foundation {
 
 		public void Add (NSObject obj)
 		{
-			var obj_ = Host.Get (Handle);
-			var items = (IntPtr []) obj_.Payload;
+			var native = Host.Get (Handle);
+			var items = (IntPtr []) native.Payload;
 			Host.Retain (obj.Handle);
-			obj_.Payload = items.Append (obj.Handle).ToArray ();
+			native.Payload = items.Append (obj.Handle).ToArray ();
 		}
 	}
 
