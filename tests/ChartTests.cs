@@ -7,7 +7,7 @@ using MonoTouch.ObjCRuntime;
 using Xunit;
 
 namespace Infragistics.Tests {
-	// Job C1, the chart view, through the library on the stand-in host.
+	// The chart view, through the library on the stand-in host.
 	public class ChartTests {
 		class PointSource : IGSeriesDataSource {
 			public override int NumberOfPointsInSeries (IGSeries series)

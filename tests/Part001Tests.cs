@@ -1,5 +1,5 @@
-// Part 001 (grid, calendar, progress view, label, overlay) on the stand-in host: one test per job
-// G1-G7, then the rules of the library's own code that the jobs rest on.
+// Part 001 (grid, calendar, progress view, label, overlay) on the stand-in host: one test per
+// control, then the rules of the library's own code that they rest on.
 using System;
 using System.Drawing;
 using Infragistics;
@@ -17,7 +17,7 @@ namespace Infragistics.Tests {
 			return new IGGridView (new RectangleF (0, 0, 320, 480), IGGridViewStyle.IGGridViewStyleDefault);
 		}
 
-		// G1: a grid handed a data source helper with two value columns gives back that helper, those
+		// A grid handed a data source helper with two value columns gives back that helper, those
 		// columns with their field names, and its rows.
 		[Fact]
 		public void Grid_GivesBackItsDataSourceHelperAndColumns ()
@@ -48,7 +48,7 @@ namespace Infragistics.Tests {
 			}
 		}
 
-		// G2: the grid asks a column for its cell; the cell keeps its reuse identifier.
+		// The grid asks a column for its cell; the cell keeps its reuse identifier.
 		[Fact]
 		public void GridCells_ColumnHandsTheGridItsCells ()
 		{
@@ -80,7 +80,7 @@ namespace Infragistics.Tests {
 			public override string FilterPlaceholderText { get { return "Search"; } }
 		}
 
-		// G3: a theme and strings made in C# are asked by the grid for what they supply.
+		// A theme and strings made in C# are asked by the grid for what they supply.
 		[Fact]
 		public void GridThemeAndStrings_MadeInCSharp_AreAskedByTheGrid ()
 		{
@@ -118,7 +118,7 @@ namespace Infragistics.Tests {
 			}
 		}
 
-		// G4: the calendar asks a C# appointment data source for the appointments of a day.
+		// The calendar asks a C# appointment data source for the appointments of a day.
 		[Fact]
 		public void Calendar_AsksCSharpDataSourceForAppointments ()
 		{
@@ -141,7 +141,7 @@ namespace Infragistics.Tests {
 			Assert.Equal (new DateTime (2024, 5, 6, 9, 0, 0, DateTimeKind.Utc), (DateTime) appointment.StartTime);
 		}
 
-		// G5: a radial progress view keeps its progress and its tint.
+		// A radial progress view keeps its progress and its tint.
 		[Fact]
 		public void ProgressView_KeepsProgressAndTint ()
 		{
@@ -170,7 +170,7 @@ namespace Infragistics.Tests {
 			}
 		}
 
-		// G6: a label tells its C# delegate which text was tapped.
+		// A label tells its C# delegate which text was tapped.
 		[Fact]
 		public void Label_TellsItsDelegateWhatWasTapped ()
 		{
@@ -196,7 +196,7 @@ namespace Infragistics.Tests {
 			}
 		}
 
-		// G7: an overlay shown and dismissed tells its C# delegate.
+		// An overlay shown and dismissed tells its C# delegate.
 		[Fact]
 		public void Overlay_TellsItsDelegateWhenDismissed ()
 		{
