@@ -87,26 +87,26 @@ namespace Infragistics
 			}
 			// The native arrays must outlive the init call, so they are disposed only after it
 			// returns.
-			NSArray nSArray = NSArray.FromNSObjects(values);
-			NSArray nSArray2 = NSArray.FromNSObjects(dates);
+			NSArray nsa_values = NSArray.FromNSObjects(values);
+			NSArray nsa_dates = NSArray.FromNSObjects(dates);
 			this.IsDirectBinding = (base.GetType().Assembly == ApiDefinition.Messaging.this_assembly);
 			if (this.IsDirectBinding)
 			{
-				this.Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr(this.Handle, IGCategoryDateSeriesDataSourceHelper.selInitWithValuesAndDates_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle, (nSArray2 == null) ? IntPtr.Zero : nSArray2.Handle);
+				this.Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr(this.Handle, IGCategoryDateSeriesDataSourceHelper.selInitWithValuesAndDates_Handle, (nsa_values == null) ? IntPtr.Zero : nsa_values.Handle, (nsa_dates == null) ? IntPtr.Zero : nsa_dates.Handle);
 			}
 			else
 			{
-				this.Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selInitWithValuesAndDates_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle, (nSArray2 == null) ? IntPtr.Zero : nSArray2.Handle);
+				this.Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selInitWithValuesAndDates_Handle, (nsa_values == null) ? IntPtr.Zero : nsa_values.Handle, (nsa_dates == null) ? IntPtr.Zero : nsa_dates.Handle);
 			}
 			// Only the managed wrappers are released; the native object keeps whatever it retained
 			// during init.
-			if (nSArray != null)
+			if (nsa_values != null)
 			{
-				nSArray.Dispose();
+				nsa_values.Dispose();
 			}
-			if (nSArray2 != null)
+			if (nsa_dates != null)
 			{
-				nSArray2.Dispose();
+				nsa_dates.Dispose();
 			}
 		}
 		[ExportAttribute("initWithData:valuePath:andDatePath:")]
@@ -126,24 +126,24 @@ namespace Infragistics
 			}
 			// The path strings are created as native strings and freed right after the init call
 			// returns.
-			NSArray nSArray = NSArray.FromNSObjects(data);
-			IntPtr intPtr = NSString.CreateNative(valuePath);
-			IntPtr intPtr2 = NSString.CreateNative(datePath);
+			NSArray nsa_data = NSArray.FromNSObjects(data);
+			IntPtr nsstr_valuePath = NSString.CreateNative(valuePath);
+			IntPtr nsstr_datePath = NSString.CreateNative(datePath);
 			this.IsDirectBinding = (base.GetType().Assembly == ApiDefinition.Messaging.this_assembly);
 			if (this.IsDirectBinding)
 			{
-				this.Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr(this.Handle, IGCategoryDateSeriesDataSourceHelper.selInitWithDataValuePathAndDatePath_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle, intPtr, intPtr2);
+				this.Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr(this.Handle, IGCategoryDateSeriesDataSourceHelper.selInitWithDataValuePathAndDatePath_Handle, (nsa_data == null) ? IntPtr.Zero : nsa_data.Handle, nsstr_valuePath, nsstr_datePath);
 			}
 			else
 			{
-				this.Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selInitWithDataValuePathAndDatePath_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle, intPtr, intPtr2);
+				this.Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selInitWithDataValuePathAndDatePath_Handle, (nsa_data == null) ? IntPtr.Zero : nsa_data.Handle, nsstr_valuePath, nsstr_datePath);
 			}
-			if (nSArray != null)
+			if (nsa_data != null)
 			{
-				nSArray.Dispose();
+				nsa_data.Dispose();
 			}
-			NSString.ReleaseNative(intPtr);
-			NSString.ReleaseNative(intPtr2);
+			NSString.ReleaseNative(nsstr_valuePath);
+			NSString.ReleaseNative(nsstr_datePath);
 		}
 		/// <summary>
 		/// Each read builds a fresh managed array from the native side; editing it in place has no
@@ -154,20 +154,20 @@ namespace Infragistics
 			[ExportAttribute("values")]
 			get
 			{
-				NSObject[] array;
+				NSObject[] ret;
 				if (this.IsDirectBinding)
 				{
-					array = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSend(this.Handle, IGCategoryDateSeriesDataSourceHelper.selValuesHandle));
+					ret = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSend(this.Handle, IGCategoryDateSeriesDataSourceHelper.selValuesHandle));
 				}
 				else
 				{
-					array = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSendSuper(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selValuesHandle));
+					ret = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSendSuper(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selValuesHandle));
 				}
 				// Marks the wrapper so the runtime keeps it tied to the native object after the
 				// array has been handed out.
 				this.MarkDirty();
-				this.__mt_Values_var = array;
-				return array;
+				this.__mt_Values_var = ret;
+				return ret;
 			}
 			[ExportAttribute("setValues:")]
 			set
@@ -177,18 +177,18 @@ namespace Infragistics
 				{
 					throw new ArgumentNullException("value");
 				}
-				NSArray nSArray = NSArray.FromNSObjects(value);
+				NSArray nsa_value = NSArray.FromNSObjects(value);
 				if (this.IsDirectBinding)
 				{
-					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGCategoryDateSeriesDataSourceHelper.selSetValues_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle);
+					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGCategoryDateSeriesDataSourceHelper.selSetValues_Handle, (nsa_value == null) ? IntPtr.Zero : nsa_value.Handle);
 				}
 				else
 				{
-					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selSetValues_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle);
+					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selSetValues_Handle, (nsa_value == null) ? IntPtr.Zero : nsa_value.Handle);
 				}
-				if (nSArray != null)
+				if (nsa_value != null)
 				{
-					nSArray.Dispose();
+					nsa_value.Dispose();
 				}
 				this.MarkDirty();
 				// Caches the caller's array rather than the temporary NSArray disposed above.
@@ -200,20 +200,20 @@ namespace Infragistics
 			[ExportAttribute("dates")]
 			get
 			{
-				NSObject[] array;
+				NSObject[] ret;
 				if (this.IsDirectBinding)
 				{
-					array = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSend(this.Handle, IGCategoryDateSeriesDataSourceHelper.selDatesHandle));
+					ret = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSend(this.Handle, IGCategoryDateSeriesDataSourceHelper.selDatesHandle));
 				}
 				else
 				{
-					array = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSendSuper(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selDatesHandle));
+					ret = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSendSuper(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selDatesHandle));
 				}
 				this.MarkDirty();
 				// Caches the fetched dates so the wrappers stay referenced as long as this object
 				// does.
-				this.__mt_Dates_var = array;
-				return array;
+				this.__mt_Dates_var = ret;
+				return ret;
 			}
 			[ExportAttribute("setDates:")]
 			set
@@ -222,18 +222,18 @@ namespace Infragistics
 				{
 					throw new ArgumentNullException("value");
 				}
-				NSArray nSArray = NSArray.FromNSObjects(value);
+				NSArray nsa_value = NSArray.FromNSObjects(value);
 				if (this.IsDirectBinding)
 				{
-					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGCategoryDateSeriesDataSourceHelper.selSetDates_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle);
+					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGCategoryDateSeriesDataSourceHelper.selSetDates_Handle, (nsa_value == null) ? IntPtr.Zero : nsa_value.Handle);
 				}
 				else
 				{
-					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selSetDates_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle);
+					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selSetDates_Handle, (nsa_value == null) ? IntPtr.Zero : nsa_value.Handle);
 				}
-				if (nSArray != null)
+				if (nsa_value != null)
 				{
-					nSArray.Dispose();
+					nsa_value.Dispose();
 				}
 				this.MarkDirty();
 				this.__mt_Dates_var = value;
@@ -262,16 +262,16 @@ namespace Infragistics
 					throw new ArgumentNullException("value");
 				}
 				// The native string lives only across the send and is released just below.
-				IntPtr intPtr = NSString.CreateNative(value);
+				IntPtr nsvalue = NSString.CreateNative(value);
 				if (this.IsDirectBinding)
 				{
-					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGCategoryDateSeriesDataSourceHelper.selSetValuePath_Handle, intPtr);
+					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGCategoryDateSeriesDataSourceHelper.selSetValuePath_Handle, nsvalue);
 				}
 				else
 				{
-					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selSetValuePath_Handle, intPtr);
+					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selSetValuePath_Handle, nsvalue);
 				}
-				NSString.ReleaseNative(intPtr);
+				NSString.ReleaseNative(nsvalue);
 			}
 		}
 		public virtual string DatePath
@@ -292,16 +292,16 @@ namespace Infragistics
 				{
 					throw new ArgumentNullException("value");
 				}
-				IntPtr intPtr = NSString.CreateNative(value);
+				IntPtr nsvalue = NSString.CreateNative(value);
 				if (this.IsDirectBinding)
 				{
-					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGCategoryDateSeriesDataSourceHelper.selSetDatePath_Handle, intPtr);
+					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGCategoryDateSeriesDataSourceHelper.selSetDatePath_Handle, nsvalue);
 				}
 				else
 				{
-					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selSetDatePath_Handle, intPtr);
+					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGCategoryDateSeriesDataSourceHelper.selSetDatePath_Handle, nsvalue);
 				}
-				NSString.ReleaseNative(intPtr);
+				NSString.ReleaseNative(nsvalue);
 			}
 		}
 		protected override void Dispose(bool disposing)

@@ -195,17 +195,17 @@ namespace Infragistics {
 		public virtual NSDate Date {
 			[Export ("date")]
 			get {
-				NSDate __mt_Date;
+				NSDate ret;
 				if (IsDirectBinding) {
-					__mt_Date = Runtime.GetNSObject<NSDate> (Messaging.IntPtr_objc_msgSend (this.Handle, selDate));
+					ret = Runtime.GetNSObject<NSDate> (Messaging.IntPtr_objc_msgSend (this.Handle, selDate));
 				} else {
-					__mt_Date = Runtime.GetNSObject<NSDate> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selDate));
+					ret = Runtime.GetNSObject<NSDate> (Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selDate));
 				}
 				// MarkDirty flags this object as holding managed state, so the runtime keeps the
 				// wrapper and its cached date paired with the native object.
 				MarkDirty ();
-				__mt_Date_var = __mt_Date;
-				return __mt_Date;
+				__mt_Date_var = ret;
+				return ret;
 			}
 			[Export ("setDate:")]
 			set {

@@ -516,13 +516,13 @@ namespace Infragistics {
 				// CreateNative allocates a temporary native string, which must be released even
 				// though the native setter may keep its own copy or reference; releasing it only
 				// after the send keeps it valid for the call.
-				var nsa_value = NSString.CreateNative (value);
+				var nsvalue = NSString.CreateNative (value);
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetOthersCategoryText_, nsa_value);
+					Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetOthersCategoryText_, nsvalue);
 				} else {
-					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, selSetOthersCategoryText_, nsa_value);
+					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, selSetOthersCategoryText_, nsvalue);
 				}
-				NSString.ReleaseNative (nsa_value);
+				NSString.ReleaseNative (nsvalue);
 			}
 		}
 		

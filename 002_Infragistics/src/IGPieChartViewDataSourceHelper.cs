@@ -91,9 +91,9 @@ namespace Infragistics
 			var nsa_values = NSArray.FromNSObjects (values);
 			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
 			if (IsDirectBinding) {
-				Handle = Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, initWithValues_ViewHandle, nsa_values.Handle);
+				Handle = Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selInitWithValues_Handle, nsa_values.Handle);
 			} else {
-				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, initWithValues_ViewHandle, nsa_values.Handle);
+				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selInitWithValues_Handle, nsa_values.Handle);
 			}
 			nsa_values.Dispose ();
 		}
@@ -115,9 +115,9 @@ namespace Infragistics
 			var nsa_labels = NSArray.FromNSObjects (labels);
 			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
 			if (IsDirectBinding) {
-				Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (this.Handle, initWithValuesLabels_ViewHandle, nsa_values.Handle, nsa_labels.Handle);
+				Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (this.Handle, selInitWithValuesLabels_Handle, nsa_values.Handle, nsa_labels.Handle);
 			} else {
-				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr (this.SuperHandle, initWithValuesLabels_ViewHandle, nsa_values.Handle, nsa_labels.Handle);
+				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr (this.SuperHandle, selInitWithValuesLabels_Handle, nsa_values.Handle, nsa_labels.Handle);
 			}
 			nsa_values.Dispose ();
 			nsa_labels.Dispose ();
@@ -142,9 +142,9 @@ namespace Infragistics
 			var native_valuePath = NSString.CreateNative (valuePath);
 			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
 			if (IsDirectBinding) {
-				Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (this.Handle, initWithDataValuePath_ViewHandle, nsa_data.Handle, native_valuePath);
+				Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (this.Handle, selInitWithDataValuePath_Handle, nsa_data.Handle, native_valuePath);
 			} else {
-				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr (this.SuperHandle, initWithDataValuePath_ViewHandle, nsa_data.Handle, native_valuePath);
+				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr (this.SuperHandle, selInitWithDataValuePath_Handle, nsa_data.Handle, native_valuePath);
 			}
 			nsa_data.Dispose ();
 			NSString.ReleaseNative (native_valuePath);
@@ -171,9 +171,9 @@ namespace Infragistics
 			var native_labelPath = NSString.CreateNative (labelPath);
 			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
 			if (IsDirectBinding) {
-				Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr (this.Handle, initWithData_ValuePath_LabelPath_ViewHandle, nsa_data.Handle, native_valuePath, native_labelPath);
+				Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr (this.Handle, selInitWithDataValuePathLabelPath_Handle, nsa_data.Handle, native_valuePath, native_labelPath);
 			} else {
-				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr (this.SuperHandle, initWithData_ValuePath_LabelPath_ViewHandle, nsa_data.Handle, native_valuePath, native_labelPath);
+				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr (this.SuperHandle, selInitWithDataValuePathLabelPath_Handle, nsa_data.Handle, native_valuePath, native_labelPath);
 			}
 			nsa_data.Dispose ();
 			NSString.ReleaseNative (native_valuePath);
@@ -209,16 +209,16 @@ namespace Infragistics
 		const string selValuePath = "valuePath";
 		const string selSetValuePath_ = "setValuePath:";
 		
-		static readonly IntPtr initWithValues_ViewHandle = Selector.GetHandle ("initWithValues:");
+		static readonly IntPtr selInitWithValues_Handle = Selector.GetHandle ("initWithValues:");
 		const string selInitWithValues_ = "initWithValues:";
 
-		static readonly IntPtr initWithValuesLabels_ViewHandle = Selector.GetHandle ("initWithValues:labels:");
+		static readonly IntPtr selInitWithValuesLabels_Handle = Selector.GetHandle ("initWithValues:labels:");
 		const string selInitWithValuesLabels_ = "initWithValues:labels:";
 
-		static readonly IntPtr initWithDataValuePath_ViewHandle = Selector.GetHandle ("initWithData:valuePath:");
+		static readonly IntPtr selInitWithDataValuePath_Handle = Selector.GetHandle ("initWithData:valuePath:");
 		const string selInitWithDataValuePath_ = "initWithData:valuePath:";
 
-		static readonly IntPtr initWithData_ValuePath_LabelPath_ViewHandle = Selector.GetHandle ("initWithData:valuePath:labelPath:");
+		static readonly IntPtr selInitWithDataValuePathLabelPath_Handle = Selector.GetHandle ("initWithData:valuePath:labelPath:");
 		const string selInitWithDataValuePathLabelPath_ = "initWithData:valuePath:labelPath:";
 
 		static readonly IntPtr class_ptr = Class.GetHandle ("IGPieChartViewDataSourceHelper");

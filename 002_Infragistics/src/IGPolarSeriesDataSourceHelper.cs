@@ -121,18 +121,18 @@ namespace Infragistics {
 			// Each CreateNative string must be freed with ReleaseNative once the call returns, as
 			// is done below.
 			var nsa_data = NSArray.FromNSObjects (data);
-			var nsa_anglePath = NSString.CreateNative (anglePath);
-			var nsa_radiusPath = NSString.CreateNative (radiusPath);
+			var nsstr_anglePath = NSString.CreateNative (anglePath);
+			var nsstr_radiusPath = NSString.CreateNative (radiusPath);
 			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
 
 			if (IsDirectBinding) {
-				Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr (this.Handle, selInitWithDataAnglePathAndRadiusPath_Handle, nsa_data.Handle, nsa_anglePath, nsa_radiusPath);
+				Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr (this.Handle, selInitWithDataAnglePathAndRadiusPath_Handle, nsa_data.Handle, nsstr_anglePath, nsstr_radiusPath);
 			} else {
-				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr (this.SuperHandle, selInitWithDataAnglePathAndRadiusPath_Handle, nsa_data.Handle, nsa_anglePath, nsa_radiusPath);
+				Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr (this.SuperHandle, selInitWithDataAnglePathAndRadiusPath_Handle, nsa_data.Handle, nsstr_anglePath, nsstr_radiusPath);
 			}
 			nsa_data.Dispose ();
-			NSString.ReleaseNative (nsa_anglePath);
-			NSString.ReleaseNative (nsa_radiusPath);
+			NSString.ReleaseNative (nsstr_anglePath);
+			NSString.ReleaseNative (nsstr_radiusPath);
 		}
 
 		public virtual NSObject[] AngleValues {
@@ -217,13 +217,13 @@ namespace Infragistics {
 					throw new ArgumentNullException ("value");
 				// The path is marshalled as a temporary native string and released after the call;
 				// no managed copy is kept, unlike the value arrays.
-				var nsa = NSString.CreateNative (value);
+				var nsvalue = NSString.CreateNative (value);
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetAnglePath_Handle, nsa);
+					Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetAnglePath_Handle, nsvalue);
 				} else {
-					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, selSetAnglePath_Handle, nsa);
+					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, selSetAnglePath_Handle, nsvalue);
 				}
-				NSString.ReleaseNative (nsa);
+				NSString.ReleaseNative (nsvalue);
 			}
 		} 
 
@@ -240,13 +240,13 @@ namespace Infragistics {
 			set {
 				if (value == null)
 					throw new ArgumentNullException ("value");
-				var nsa = NSString.CreateNative (value);
+				var nsvalue = NSString.CreateNative (value);
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetRadiusPath_Handle, nsa);
+					Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetRadiusPath_Handle, nsvalue);
 				} else {
-					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, selSetRadiusPath_Handle, nsa);
+					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, selSetRadiusPath_Handle, nsvalue);
 				}
-				NSString.ReleaseNative (nsa);
+				NSString.ReleaseNative (nsvalue);
 			}
 		} 
 		/// <summary>

@@ -87,26 +87,26 @@ namespace Infragistics
 			}
 			// Both native arrays are built before the init call and disposed only after it, so the
 			// native side gets live arrays during initialization.
-			NSArray nSArray = NSArray.FromNSObjects(xValues);
-			NSArray nSArray2 = NSArray.FromNSObjects(yValues);
+			NSArray nsa_xValues = NSArray.FromNSObjects(xValues);
+			NSArray nsa_yValues = NSArray.FromNSObjects(yValues);
 			this.IsDirectBinding = (base.GetType().Assembly == ApiDefinition.Messaging.this_assembly);
 			if (this.IsDirectBinding)
 			{
-				this.Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr(this.Handle, IGScatterSeriesDataSourceHelper.selInitWithXValuesAndYValues_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle, (nSArray2 == null) ? IntPtr.Zero : nSArray2.Handle);
+				this.Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr(this.Handle, IGScatterSeriesDataSourceHelper.selInitWithXValuesAndYValues_Handle, (nsa_xValues == null) ? IntPtr.Zero : nsa_xValues.Handle, (nsa_yValues == null) ? IntPtr.Zero : nsa_yValues.Handle);
 			}
 			else
 			{
-				this.Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr(base.SuperHandle, IGScatterSeriesDataSourceHelper.selInitWithXValuesAndYValues_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle, (nSArray2 == null) ? IntPtr.Zero : nSArray2.Handle);
+				this.Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr(base.SuperHandle, IGScatterSeriesDataSourceHelper.selInitWithXValuesAndYValues_Handle, (nsa_xValues == null) ? IntPtr.Zero : nsa_xValues.Handle, (nsa_yValues == null) ? IntPtr.Zero : nsa_yValues.Handle);
 			}
 			// Only the managed wrappers are released here; the native object keeps whatever it
 			// retained during init.
-			if (nSArray != null)
+			if (nsa_xValues != null)
 			{
-				nSArray.Dispose();
+				nsa_xValues.Dispose();
 			}
-			if (nSArray2 != null)
+			if (nsa_yValues != null)
 			{
-				nSArray2.Dispose();
+				nsa_yValues.Dispose();
 			}
 		}
 		[ExportAttribute("initWithData:xPath:andYPath:")]
@@ -126,24 +126,24 @@ namespace Infragistics
 			}
 			// The native strings made here are freed straight after the init call, so the native
 			// side must not hold these raw pointers past the call.
-			NSArray nSArray = NSArray.FromNSObjects(data);
-			IntPtr intPtr = NSString.CreateNative(xPath);
-			IntPtr intPtr2 = NSString.CreateNative(yPath);
+			NSArray nsa_data = NSArray.FromNSObjects(data);
+			IntPtr nsstr_xPath = NSString.CreateNative(xPath);
+			IntPtr nsstr_yPath = NSString.CreateNative(yPath);
 			this.IsDirectBinding = (base.GetType().Assembly == ApiDefinition.Messaging.this_assembly);
 			if (this.IsDirectBinding)
 			{
-				this.Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr(this.Handle, IGScatterSeriesDataSourceHelper.selInitWithDataXPathAndYPath_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle, intPtr, intPtr2);
+				this.Handle = Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr(this.Handle, IGScatterSeriesDataSourceHelper.selInitWithDataXPathAndYPath_Handle, (nsa_data == null) ? IntPtr.Zero : nsa_data.Handle, nsstr_xPath, nsstr_yPath);
 			}
 			else
 			{
-				this.Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr(base.SuperHandle, IGScatterSeriesDataSourceHelper.selInitWithDataXPathAndYPath_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle, intPtr, intPtr2);
+				this.Handle = Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr(base.SuperHandle, IGScatterSeriesDataSourceHelper.selInitWithDataXPathAndYPath_Handle, (nsa_data == null) ? IntPtr.Zero : nsa_data.Handle, nsstr_xPath, nsstr_yPath);
 			}
-			if (nSArray != null)
+			if (nsa_data != null)
 			{
-				nSArray.Dispose();
+				nsa_data.Dispose();
 			}
-			NSString.ReleaseNative(intPtr);
-			NSString.ReleaseNative(intPtr2);
+			NSString.ReleaseNative(nsstr_xPath);
+			NSString.ReleaseNative(nsstr_yPath);
 		}
 		/// <summary>
 		/// Each read fetches a fresh managed array from the native object; changing that array does
@@ -154,20 +154,20 @@ namespace Infragistics
 			[ExportAttribute("xValues")]
 			get
 			{
-				NSObject[] array;
+				NSObject[] ret;
 				if (this.IsDirectBinding)
 				{
-					array = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSend(this.Handle, IGScatterSeriesDataSourceHelper.selXValuesHandle));
+					ret = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSend(this.Handle, IGScatterSeriesDataSourceHelper.selXValuesHandle));
 				}
 				else
 				{
-					array = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSendSuper(base.SuperHandle, IGScatterSeriesDataSourceHelper.selXValuesHandle));
+					ret = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSendSuper(base.SuperHandle, IGScatterSeriesDataSourceHelper.selXValuesHandle));
 				}
 				// Marks the wrapper so the runtime keeps it tied to the native object after the
 				// returned array has been handed out.
 				this.MarkDirty();
-				this.__mt_XValues_var = array;
-				return array;
+				this.__mt_XValues_var = ret;
+				return ret;
 			}
 			[ExportAttribute("setXValues:")]
 			set
@@ -177,18 +177,18 @@ namespace Infragistics
 				{
 					throw new ArgumentNullException("value");
 				}
-				NSArray nSArray = NSArray.FromNSObjects(value);
+				NSArray nsa_value = NSArray.FromNSObjects(value);
 				if (this.IsDirectBinding)
 				{
-					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGScatterSeriesDataSourceHelper.selSetXValues_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle);
+					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGScatterSeriesDataSourceHelper.selSetXValues_Handle, (nsa_value == null) ? IntPtr.Zero : nsa_value.Handle);
 				}
 				else
 				{
-					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGScatterSeriesDataSourceHelper.selSetXValues_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle);
+					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGScatterSeriesDataSourceHelper.selSetXValues_Handle, (nsa_value == null) ? IntPtr.Zero : nsa_value.Handle);
 				}
-				if (nSArray != null)
+				if (nsa_value != null)
 				{
-					nSArray.Dispose();
+					nsa_value.Dispose();
 				}
 				this.MarkDirty();
 				// Caches the caller's array, not the temporary NSArray disposed above.
@@ -200,18 +200,18 @@ namespace Infragistics
 			[ExportAttribute("yValues")]
 			get
 			{
-				NSObject[] array;
+				NSObject[] ret;
 				if (this.IsDirectBinding)
 				{
-					array = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSend(this.Handle, IGScatterSeriesDataSourceHelper.selYValuesHandle));
+					ret = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSend(this.Handle, IGScatterSeriesDataSourceHelper.selYValuesHandle));
 				}
 				else
 				{
-					array = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSendSuper(base.SuperHandle, IGScatterSeriesDataSourceHelper.selYValuesHandle));
+					ret = NSArray.ArrayFromHandle<NSObject>(Messaging.IntPtr_objc_msgSendSuper(base.SuperHandle, IGScatterSeriesDataSourceHelper.selYValuesHandle));
 				}
 				this.MarkDirty();
-				this.__mt_YValues_var = array;
-				return array;
+				this.__mt_YValues_var = ret;
+				return ret;
 			}
 			[ExportAttribute("setYValues:")]
 			set
@@ -220,18 +220,18 @@ namespace Infragistics
 				{
 					throw new ArgumentNullException("value");
 				}
-				NSArray nSArray = NSArray.FromNSObjects(value);
+				NSArray nsa_value = NSArray.FromNSObjects(value);
 				if (this.IsDirectBinding)
 				{
-					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGScatterSeriesDataSourceHelper.selSetYValues_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle);
+					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGScatterSeriesDataSourceHelper.selSetYValues_Handle, (nsa_value == null) ? IntPtr.Zero : nsa_value.Handle);
 				}
 				else
 				{
-					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGScatterSeriesDataSourceHelper.selSetYValues_Handle, (nSArray == null) ? IntPtr.Zero : nSArray.Handle);
+					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGScatterSeriesDataSourceHelper.selSetYValues_Handle, (nsa_value == null) ? IntPtr.Zero : nsa_value.Handle);
 				}
-				if (nSArray != null)
+				if (nsa_value != null)
 				{
-					nSArray.Dispose();
+					nsa_value.Dispose();
 				}
 				this.MarkDirty();
 				this.__mt_YValues_var = value;
@@ -261,16 +261,16 @@ namespace Infragistics
 				}
 				// The native string exists only for the duration of the message send and is
 				// released just below.
-				IntPtr intPtr = NSString.CreateNative(value);
+				IntPtr nsvalue = NSString.CreateNative(value);
 				if (this.IsDirectBinding)
 				{
-					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGScatterSeriesDataSourceHelper.selSetXPath_Handle, intPtr);
+					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGScatterSeriesDataSourceHelper.selSetXPath_Handle, nsvalue);
 				}
 				else
 				{
-					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGScatterSeriesDataSourceHelper.selSetXPath_Handle, intPtr);
+					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGScatterSeriesDataSourceHelper.selSetXPath_Handle, nsvalue);
 				}
-				NSString.ReleaseNative(intPtr);
+				NSString.ReleaseNative(nsvalue);
 			}
 		}
 		public virtual string YPath
@@ -291,16 +291,16 @@ namespace Infragistics
 				{
 					throw new ArgumentNullException("value");
 				}
-				IntPtr intPtr = NSString.CreateNative(value);
+				IntPtr nsvalue = NSString.CreateNative(value);
 				if (this.IsDirectBinding)
 				{
-					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGScatterSeriesDataSourceHelper.selSetYPath_Handle, intPtr);
+					Messaging.void_objc_msgSend_IntPtr(this.Handle, IGScatterSeriesDataSourceHelper.selSetYPath_Handle, nsvalue);
 				}
 				else
 				{
-					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGScatterSeriesDataSourceHelper.selSetYPath_Handle, intPtr);
+					Messaging.void_objc_msgSendSuper_IntPtr(base.SuperHandle, IGScatterSeriesDataSourceHelper.selSetYPath_Handle, nsvalue);
 				}
-				NSString.ReleaseNative(intPtr);
+				NSString.ReleaseNative(nsvalue);
 			}
 		}
 		protected override void Dispose(bool disposing)

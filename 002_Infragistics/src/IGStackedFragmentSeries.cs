@@ -215,19 +215,19 @@ namespace Infragistics
 		public virtual IGBrush Brush {
 			[Export ("brush")]
 			get {
-				IGBrush __mt_retval_var;
+				IGBrush ret;
 				if (IsDirectBinding) {
 					// If the native side returns nil, this yields null. Callers of the getter must
 					// allow for that, even though the setter rejects null.
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selBrushHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selBrushHandle));
 				} else {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selBrushHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selBrushHandle));
 				}
 				// The object is marked dirty because it now holds managed references that have to
 				// survive alongside the native object.
 				MarkDirty ();
-				__mt_Brush_var = __mt_retval_var;
-				return __mt_retval_var;
+				__mt_Brush_var = ret;
+				return ret;
 			}
 			[Export ("setBrush:")]
 			set {
@@ -253,15 +253,15 @@ namespace Infragistics
 		public virtual IGBrush ActualBrush {
 			[Export ("actualBrush")]
 			get {
-				IGBrush __mt_retval_var;
+				IGBrush ret;
 				if (IsDirectBinding) {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selActualBrushHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selActualBrushHandle));
 				} else {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selActualBrushHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selActualBrushHandle));
 				}
 				MarkDirty ();
-				__mt_ActualBrush_var = __mt_retval_var;
-				return __mt_retval_var;
+				__mt_ActualBrush_var = ret;
+				return ret;
 			}
 		}
 		
@@ -274,15 +274,15 @@ namespace Infragistics
 			get {
 				// Every element of the native array is wrapped as a plain NSObject. Callers must
 				// cast the elements to the type they expect.
-				NSObject[] __mt_retval_var;
+				NSObject[] ret;
 				if (IsDirectBinding) {
-					__mt_retval_var = NSArray.ArrayFromHandle<NSObject> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selDashArrayHandle));
+					ret = NSArray.ArrayFromHandle<NSObject> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selDashArrayHandle));
 				} else {
-					__mt_retval_var = NSArray.ArrayFromHandle<NSObject> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selDashArrayHandle));
+					ret = NSArray.ArrayFromHandle<NSObject> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selDashArrayHandle));
 				}
 				MarkDirty ();
-				__mt_DashArray_var = __mt_retval_var;
-				return __mt_retval_var;
+				__mt_DashArray_var = ret;
+				return ret;
 			}
 			[Export ("setDashArray:")]
 			set {
@@ -312,15 +312,15 @@ namespace Infragistics
 		public virtual NSObject[] ActualDashArray {
 			[Export ("actualDashArray")]
 			get {
-				NSObject[] __mt_retval_var;
+				NSObject[] ret;
 				if (IsDirectBinding) {
-					__mt_retval_var = NSArray.ArrayFromHandle<NSObject> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selActualDashArrayHandle));
+					ret = NSArray.ArrayFromHandle<NSObject> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selActualDashArrayHandle));
 				} else {
-					__mt_retval_var = NSArray.ArrayFromHandle<NSObject> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selActualDashArrayHandle));
+					ret = NSArray.ArrayFromHandle<NSObject> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selActualDashArrayHandle));
 				}
 				MarkDirty ();
-				__mt_ActualDashArray_var = __mt_retval_var;
-				return __mt_retval_var;
+				__mt_ActualDashArray_var = ret;
+				return ret;
 			}
 		}
 		
@@ -435,15 +435,15 @@ namespace Infragistics
 		public virtual IGBrush MarkerBrush {
 			[Export ("markerBrush")]
 			get {
-				IGBrush __mt_retval_var;
+				IGBrush ret;
 				if (IsDirectBinding) {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selMarkerBrushHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selMarkerBrushHandle));
 				} else {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selMarkerBrushHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selMarkerBrushHandle));
 				}
 				MarkDirty ();
-				__mt_MarkerBrush_var = __mt_retval_var;
-				return __mt_retval_var;
+				__mt_MarkerBrush_var = ret;
+				return ret;
 			}
 			[Export ("setMarkerBrush:")]
 			set {
@@ -464,15 +464,15 @@ namespace Infragistics
 		public virtual IGBrush ActualMarkerBrush {
 			[Export ("actualMarkerBrush")]
 			get {
-				IGBrush __mt_retval_var;
+				IGBrush ret;
 				if (IsDirectBinding) {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selActualMarkerBrushHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selActualMarkerBrushHandle));
 				} else {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selActualMarkerBrushHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selActualMarkerBrushHandle));
 				}
 				MarkDirty ();
-				__mt_ActualMarkerBrush_var = __mt_retval_var;
-				return __mt_retval_var;
+				__mt_ActualMarkerBrush_var = ret;
+				return ret;
 			}
 		}
 		
@@ -483,15 +483,15 @@ namespace Infragistics
 		public virtual IGBrush MarkerOutline {
 			[Export ("markerOutline")]
 			get {
-				IGBrush __mt_retval_var;
+				IGBrush ret;
 				if (IsDirectBinding) {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selMarkerOutlineHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selMarkerOutlineHandle));
 				} else {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selMarkerOutlineHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selMarkerOutlineHandle));
 				}
 				MarkDirty ();
-				__mt_MarkerOutline_var = __mt_retval_var;
-				return __mt_retval_var;
+				__mt_MarkerOutline_var = ret;
+				return ret;
 			}
 			[Export ("setMarkerOutline:")]
 			set {
@@ -513,15 +513,15 @@ namespace Infragistics
 		public virtual IGBrush ActualMarkerOutline {
 			[Export ("actualMarkerOutline")]
 			get {
-				IGBrush __mt_retval_var;
+				IGBrush ret;
 				if (IsDirectBinding) {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selActualMarkerOutlineHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selActualMarkerOutlineHandle));
 				} else {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selActualMarkerOutlineHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selActualMarkerOutlineHandle));
 				}
 				MarkDirty ();
-				__mt_ActualMarkerOutline_var = __mt_retval_var;
-				return __mt_retval_var;
+				__mt_ActualMarkerOutline_var = ret;
+				return ret;
 			}
 		}
 		
@@ -633,15 +633,15 @@ namespace Infragistics
 		public virtual IGBrush Outline {
 			[Export ("outline")]
 			get {
-				IGBrush __mt_retval_var;
+				IGBrush ret;
 				if (IsDirectBinding) {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selOutlineHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selOutlineHandle));
 				} else {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selOutlineHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selOutlineHandle));
 				}
 				MarkDirty ();
-				__mt_Outline_var = __mt_retval_var;
-				return __mt_retval_var;
+				__mt_Outline_var = ret;
+				return ret;
 			}
 			[Export ("setOutline:")]
 			set {
@@ -662,15 +662,15 @@ namespace Infragistics
 		public virtual IGBrush ActualOutline {
 			[Export ("actualOutline")]
 			get {
-				IGBrush __mt_retval_var;
+				IGBrush ret;
 				if (IsDirectBinding) {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selActualOutlineHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend (this.Handle, selActualOutlineHandle));
 				} else {
-					__mt_retval_var = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selActualOutlineHandle));
+					ret = Runtime.GetNSObject<IGBrush> (global::MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, selActualOutlineHandle));
 				}
 				MarkDirty ();
-				__mt_ActualOutline_var = __mt_retval_var;
-				return __mt_retval_var;
+				__mt_ActualOutline_var = ret;
+				return ret;
 			}
 		}
 		

@@ -314,17 +314,17 @@ namespace Infragistics {
 					throw new ArgumentNullException ("value");
 				// CreateNative allocates a native string that this method owns. It must stay alive
 				// until the message has been sent.
-				var _namename = NSString.CreateNative (value);
+				var nsvalue = NSString.CreateNative (value);
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetName_Handle, _namename);
+					Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetName_Handle, nsvalue);
 				} else {
-					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, selSetName_Handle, _namename);
+					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, selSetName_Handle, nsvalue);
 				}
 				
 				// The native string is released only after the send. Releasing it earlier would
 				// hand a freed string to setName:. If the native side needs to keep the string, it
 				// retains or copies it itself.
-				NSString.ReleaseNative (_namename);
+				NSString.ReleaseNative (nsvalue);
 			}
 		}
 		private UIFont __mt_Font_var;
