@@ -119,7 +119,7 @@ else
 			[Export ("trendLinePeriod")]
 			get {
 				// No validation: the native side decides what a zero or negative period means.
-				return (int) (IsDirectBinding ? Messaging.int_objc_msgSend (this.Handle, selTrendLinePeriodHandle) : Messaging.int_objc_msgSendSuper (this.SuperHandle, selTrendLinePeriodHandle));
+				return IsDirectBinding ? Messaging.int_objc_msgSend (this.Handle, selTrendLinePeriodHandle) : Messaging.int_objc_msgSendSuper (this.SuperHandle, selTrendLinePeriodHandle);
 			}
 			[Export ("setTrendLinePeriod:")]
 			set {

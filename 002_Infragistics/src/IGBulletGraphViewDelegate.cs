@@ -84,7 +84,7 @@ namespace Infragistics
 				throw new ArgumentNullException ("bulletGraphView");
 			// The returned native string is converted to a managed string; the caller takes
 			// ownership of no native object.
-			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr_Double (((INativeObject)This).Handle, selBulletGraphView_FormatStringForValue_Handle, bulletGraphView.Handle, labelValue));
+			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr_Double (This.Handle, selBulletGraphView_FormatStringForValue_Handle, bulletGraphView.Handle, labelValue));
 		}
 		
 	}

@@ -174,9 +174,9 @@ namespace Infragistics
 				if (IsDirectBinding) {
 					// The native line cap arrives as an int and is cast to CGLineCap without
 					// checking.
-					return (CGLineCap) (int) Messaging.int_objc_msgSend (base.Handle, selTrendLineDashCapHandle);
+					return (CGLineCap) Messaging.int_objc_msgSend (base.Handle, selTrendLineDashCapHandle);
 				} else {
-					return (CGLineCap) (int) Messaging.int_objc_msgSendSuper (base.SuperHandle, selTrendLineDashCapHandle);
+					return (CGLineCap) Messaging.int_objc_msgSendSuper (base.SuperHandle, selTrendLineDashCapHandle);
 				}
 			}
 			

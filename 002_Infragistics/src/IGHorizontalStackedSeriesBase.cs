@@ -50,9 +50,9 @@ namespace Infragistics
 		{
 			IsDirectBinding = (GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly);
 			if (IsDirectBinding) {
-				Handle = MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (Handle, MonoTouch.ObjCRuntime.Selector.InitWithCoder, ((MonoTouch.Foundation.NSObject) coder).Handle);
+				Handle = MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (Handle, MonoTouch.ObjCRuntime.Selector.InitWithCoder, coder.Handle);
 			} else {
-				Handle = MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper_IntPtr (SuperHandle, MonoTouch.ObjCRuntime.Selector.InitWithCoder, ((MonoTouch.Foundation.NSObject) coder).Handle);
+				Handle = MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper_IntPtr (SuperHandle, MonoTouch.ObjCRuntime.Selector.InitWithCoder, coder.Handle);
 			}
 		}
 

@@ -26,7 +26,7 @@ namespace Infragistics
 				throw new ArgumentNullException ("linearGaugeView");
 			// Sends the protocol message straight to the native object behind This, so This must
 			// wrap a live native handle; the returned string is converted to a managed copy.
-			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr_Double (((INativeObject)This).Handle, Selector.GetHandle ("linearGaugeView:formatStringForValue:"), linearGaugeView.Handle, labelValue));
+			return NSString.FromHandle (Messaging.IntPtr_objc_msgSend_IntPtr_Double (This.Handle, Selector.GetHandle ("linearGaugeView:formatStringForValue:"), linearGaugeView.Handle, labelValue));
 		}
 		#endregion
 	}

@@ -127,7 +127,7 @@ else
 			get {
 				// The value is forwarded as a native int with no range check here. Zero, negative
 				// and very large values all reach the native series unchanged.
-				return (int) (IsDirectBinding ? Messaging.int_objc_msgSend (this.Handle, selMaximumMarkersHandle) : Messaging.int_objc_msgSendSuper (this.SuperHandle, selMaximumMarkersHandle));
+				return IsDirectBinding ? Messaging.int_objc_msgSend (this.Handle, selMaximumMarkersHandle) : Messaging.int_objc_msgSendSuper (this.SuperHandle, selMaximumMarkersHandle);
 			}
 			[Export ("setMaximumMarkers:")]
 			set {
@@ -226,7 +226,7 @@ else
 			get {
 				// There is no validation here either. The native side decides what a zero or
 				// negative period means.
-				return (int) (IsDirectBinding ? Messaging.int_objc_msgSend (this.Handle, selTrendLinePeriodHandle) : Messaging.int_objc_msgSendSuper (this.SuperHandle, selTrendLinePeriodHandle));
+				return IsDirectBinding ? Messaging.int_objc_msgSend (this.Handle, selTrendLinePeriodHandle) : Messaging.int_objc_msgSendSuper (this.SuperHandle, selTrendLinePeriodHandle);
 			}
 			[Export ("setTrendLinePeriod:")]
 			set {

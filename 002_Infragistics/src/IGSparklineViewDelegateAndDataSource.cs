@@ -262,7 +262,7 @@ namespace Infragistics
 				throw new ArgumentNullException ("itemlist");
 			// The returned native view is wrapped or reused as a managed UIView. It may be null if
 			// the delegate returns nil.
-			return Runtime.GetNSObject<UIView> (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (((IIGSparklineViewDelegate)This).Handle, Selector.GetHandle ("sparklineView:viewForTooltipWithItemlist:"), sparklineView.Handle, itemlist.Handle));
+			return Runtime.GetNSObject<UIView> (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr (This.Handle, Selector.GetHandle ("sparklineView:viewForTooltipWithItemlist:"), sparklineView.Handle, itemlist.Handle));
 		}
 
 		public static UIView SparklineViewViewForTooltipWithItemlistAtPoint (this IIGSparklineViewDelegate This, IGSparklineView sparklineView, NSDictionary itemlist, PointF point)
@@ -271,7 +271,7 @@ namespace Infragistics
 				throw new ArgumentNullException ("sparklineView");
 			if (itemlist == null)
 				throw new ArgumentNullException ("itemlist");
-			return Runtime.GetNSObject<UIView> (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_PointF (((IIGSparklineViewDelegate)This).Handle, Selector.GetHandle ("sparklineView:viewForTooltipWithItemlist:atPoint:"), sparklineView.Handle, itemlist.Handle, point));
+			return Runtime.GetNSObject<UIView> (Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_PointF (This.Handle, Selector.GetHandle ("sparklineView:viewForTooltipWithItemlist:atPoint:"), sparklineView.Handle, itemlist.Handle, point));
 		}
 	}
 
@@ -393,7 +393,7 @@ namespace Infragistics
 		{
 			if (sparklineView == null)
 				throw new ArgumentNullException ("sparklineView");
-			return Messaging.int_objc_msgSend_IntPtr (((IIGSparklineViewDataSource)This).Handle, Selector.GetHandle ("numberOfPointsInSparklineView:"), sparklineView.Handle);
+			return Messaging.int_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("numberOfPointsInSparklineView:"), sparklineView.Handle);
 		}
 
 		public static IGDataPoint SparkLineChartViewPointAtIndex (this IIGSparklineViewDataSource This, IGSparklineView sparklineView, int index)
@@ -403,7 +403,7 @@ namespace Infragistics
 			// The index goes to the native data source unchecked. Keeping it within 0 to count-1
 			// is up to the caller, for example 0 to 4 when NumberOfPointsInSparklineView returns
 			// 5.
-			return Runtime.GetNSObject<IGDataPoint> (Messaging.IntPtr_objc_msgSend_IntPtr_int (((IIGSparklineViewDataSource)This).Handle, Selector.GetHandle ("sparkLineChartView:pointAtIndex:"), sparklineView.Handle, index));
+			return Runtime.GetNSObject<IGDataPoint> (Messaging.IntPtr_objc_msgSend_IntPtr_int (This.Handle, Selector.GetHandle ("sparkLineChartView:pointAtIndex:"), sparklineView.Handle, index));
 		}
 
 		public static NSObject[] GetAllPoints (this IIGSparklineViewDataSource This, IGSparklineView sparklineView)
@@ -412,7 +412,7 @@ namespace Infragistics
 				throw new ArgumentNullException ("sparklineView");
 			// The managed name GetAllPoints maps to the selector allPointsForSeries:, which takes
 			// the sparkline view as its only argument.
-			return NSArray.ArrayFromHandle<NSObject> (Messaging.IntPtr_objc_msgSend_IntPtr (((IIGSparklineViewDataSource)This).Handle, Selector.GetHandle ("allPointsForSeries:"), sparklineView.Handle));
+			return NSArray.ArrayFromHandle<NSObject> (Messaging.IntPtr_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("allPointsForSeries:"), sparklineView.Handle));
 		}
 	}
 

@@ -73,9 +73,9 @@ namespace Infragistics
 		{
 			IsDirectBinding = (GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly);
 			if (IsDirectBinding) {
-				Handle = MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (Handle, MonoTouch.ObjCRuntime.Selector.InitWithCoder, ((MonoTouch.Foundation.NSObject) coder).Handle);
+				Handle = MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSend_IntPtr (Handle, MonoTouch.ObjCRuntime.Selector.InitWithCoder, coder.Handle);
 			} else {
-				Handle = MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper_IntPtr (SuperHandle, MonoTouch.ObjCRuntime.Selector.InitWithCoder, ((MonoTouch.Foundation.NSObject) coder).Handle);
+				Handle = MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper_IntPtr (SuperHandle, MonoTouch.ObjCRuntime.Selector.InitWithCoder, coder.Handle);
 			}
 		}
 
@@ -307,7 +307,7 @@ namespace Infragistics
 			}
 			// The name string is released before returning; the result does not depend on it.
 			NSString.ReleaseNative (nsargname);
-			return (IGStackedFragmentSeries)__ret;
+			return __ret;
 		}
 		
 		[Export ("findFragmentForPropertyName:")]
@@ -323,7 +323,7 @@ namespace Infragistics
 				__ret = MonoTouch.ObjCRuntime.Runtime.GetNSObject<Infragistics.IGStackedFragmentSeries> (MonoTouch.ObjCRuntime.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selFindFragmentForPropertyName_Handle, nsargpropertyName));
 			}
 			NSString.ReleaseNative (nsargpropertyName);
-			return (IGStackedFragmentSeries)__ret;
+			return __ret;
 		}
 
 		/// <summary>

@@ -1425,9 +1425,9 @@ namespace Infragistics
 				if (value == null)
 					throw new ArgumentNullException ("value");
 				if (this.IsDirectBinding) {
-					Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetFont_Handle, ((NSObject)value).Handle);
+					Messaging.void_objc_msgSend_IntPtr (this.Handle, selSetFont_Handle, value.Handle);
 				} else {
-					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, selSetFont_Handle, ((NSObject)value).Handle);
+					Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, selSetFont_Handle, value.Handle);
 				}
 				this.MarkDirty ();
 				this.__mt_Font_var = value;
