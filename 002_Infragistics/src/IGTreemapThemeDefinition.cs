@@ -106,6 +106,16 @@ namespace Infragistics
 		}
 
 		/// <summary>
+		/// Sends a getter to the native object, directly or through the superclass; the ready-made
+		/// themes read their values this way.
+		/// </summary>
+		internal IntPtr GetValue (string selector)
+		{
+			IntPtr sel = MonoTouch.ObjCRuntime.Selector.GetHandle (selector);
+			return IsDirectBinding ? Messaging.IntPtr_objc_msgSend (Handle, sel) : Messaging.IntPtr_objc_msgSendSuper (SuperHandle, sel);
+		}
+
+		/// <summary>
 		/// The base getter always throws ModelNotImplementedException; native theme classes supply
 		/// the real values.
 		/// </summary>
@@ -158,16 +168,10 @@ namespace Infragistics
         /// </summary>
         static readonly IntPtr class_ptr = MonoTouch.ObjCRuntime.Class.GetHandle ("IGTreemapViewTheme1");
 
-        IntPtr GetValue (string selector)
-        {
-            IntPtr sel = MonoTouch.ObjCRuntime.Selector.GetHandle (selector);
-            return IsDirectBinding ? Messaging.IntPtr_objc_msgSend (Handle, sel) : Messaging.IntPtr_objc_msgSendSuper (SuperHandle, sel);
-        }
-
         public override NSObject[] Brushes { get { return NSArray.ArrayFromHandle<NSObject> (GetValue ("brushes")); } }
         public override NSObject[] Outlines { get { return NSArray.ArrayFromHandle<NSObject> (GetValue ("outlines")); } }
-        public override UIFont Font { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject (GetValue ("font")) as UIFont; } }
-        public override IGBrush FontBrush { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject (GetValue ("fontBrush")) as IGBrush; } }
+        public override UIFont Font { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject<UIFont> (GetValue ("font")); } }
+        public override IGBrush FontBrush { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject<IGBrush> (GetValue ("fontBrush")); } }
         public override string Name { get { return NSString.FromHandle (GetValue ("name")); } }
 
         public override IntPtr ClassHandle { get { return class_ptr; } }
@@ -214,16 +218,10 @@ namespace Infragistics
     {
         static readonly IntPtr class_ptr = MonoTouch.ObjCRuntime.Class.GetHandle ("IGTreemapViewTheme2");
 
-        IntPtr GetValue (string selector)
-        {
-            IntPtr sel = MonoTouch.ObjCRuntime.Selector.GetHandle (selector);
-            return IsDirectBinding ? Messaging.IntPtr_objc_msgSend (Handle, sel) : Messaging.IntPtr_objc_msgSendSuper (SuperHandle, sel);
-        }
-
         public override NSObject[] Brushes { get { return NSArray.ArrayFromHandle<NSObject> (GetValue ("brushes")); } }
         public override NSObject[] Outlines { get { return NSArray.ArrayFromHandle<NSObject> (GetValue ("outlines")); } }
-        public override UIFont Font { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject (GetValue ("font")) as UIFont; } }
-        public override IGBrush FontBrush { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject (GetValue ("fontBrush")) as IGBrush; } }
+        public override UIFont Font { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject<UIFont> (GetValue ("font")); } }
+        public override IGBrush FontBrush { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject<IGBrush> (GetValue ("fontBrush")); } }
         public override string Name { get { return NSString.FromHandle (GetValue ("name")); } }
 
         public override IntPtr ClassHandle { get { return class_ptr; } }
@@ -270,16 +268,10 @@ namespace Infragistics
     {
         static readonly IntPtr class_ptr = MonoTouch.ObjCRuntime.Class.GetHandle ("IGTreemapViewTheme3");
 
-        IntPtr GetValue (string selector)
-        {
-            IntPtr sel = MonoTouch.ObjCRuntime.Selector.GetHandle (selector);
-            return IsDirectBinding ? Messaging.IntPtr_objc_msgSend (Handle, sel) : Messaging.IntPtr_objc_msgSendSuper (SuperHandle, sel);
-        }
-
         public override NSObject[] Brushes { get { return NSArray.ArrayFromHandle<NSObject> (GetValue ("brushes")); } }
         public override NSObject[] Outlines { get { return NSArray.ArrayFromHandle<NSObject> (GetValue ("outlines")); } }
-        public override UIFont Font { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject (GetValue ("font")) as UIFont; } }
-        public override IGBrush FontBrush { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject (GetValue ("fontBrush")) as IGBrush; } }
+        public override UIFont Font { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject<UIFont> (GetValue ("font")); } }
+        public override IGBrush FontBrush { get { return MonoTouch.ObjCRuntime.Runtime.GetNSObject<IGBrush> (GetValue ("fontBrush")); } }
         public override string Name { get { return NSString.FromHandle (GetValue ("name")); } }
 
         public override IntPtr ClassHandle { get { return class_ptr; } }
