@@ -618,7 +618,7 @@ namespace Infragistics
         VisualFinancialPriceSeriesSettings ChartViewVisualSettingsForFinancialPriceSeries (IGFinancialPriceSeries series);
 
         [Export ("chartViewVisibleStackColumnsToShow:series:")]
-        int ChartViewVisibleStackColumnsToShow (IGScatterSeries series);
+        int ChartViewVisibleStackColumnsToShow (PrideTroView chartView, IGScatterSeries series);
     }
 
     // @interface Bounds : NSObject
